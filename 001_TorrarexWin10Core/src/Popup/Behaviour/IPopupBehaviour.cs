@@ -1,0 +1,8 @@
+namespace Torrarex.Win10.Core.Popup.Behaviour
+{
+    public interface IPopupBehaviour
+    {
+        void ExecuteOpened();
+        void ExecuteClosed();
+    }
+}

@@ -1,0 +1,4 @@
+namespace Torrarex.Win10.Core.Resources
+{
+	public delegate void LastResourceLoaded();
+}

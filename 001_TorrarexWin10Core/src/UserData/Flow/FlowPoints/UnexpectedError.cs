@@ -1,0 +1,21 @@
+using Torrarex.Win10.Core.UserData.Flow.Contract;
+
+namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
+{
+
+    /// <summary>
+    /// Should be used for crucial or unexpected error when the flow has to be stopped. 
+    /// </summary>
+    public class UnexpectedError : FlowPoint
+    {
+        public UnexpectedError(IFlowPointContext context)
+            : base(context)
+        {
+        }
+
+        public override void Apply()
+        {
+            Context?.Logger?.Info("The User data flow is stopped because of unexpected error.");
+        }
+    }
+}

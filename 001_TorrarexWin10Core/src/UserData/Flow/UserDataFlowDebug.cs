@@ -1,0 +1,6 @@
+namespace Torrarex.Win10.Core.UserData.Flow
+{
+    public class UserDataFlowDebug
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Torrarex.Win10.Core.UserData
+{
+    using UserIdentity;
+
+    public interface IUserIdentityProvider
+	{
+		IUserIdentity GetUserIdentity();
+
+		void SetUserIdentity(IUserIdentity identity);
+	}
+}

@@ -1,0 +1,8 @@
+namespace Torrarex.Win10.Core.UserData.StartFlow
+{
+	public enum MandatoryUpdatePopupResult
+	{
+		Update,
+		Cancel
+	}
+}

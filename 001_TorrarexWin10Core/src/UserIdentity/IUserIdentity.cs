@@ -1,0 +1,9 @@
+namespace Torrarex.Win10.Core.UserIdentity
+{
+	public interface IUserIdentity
+	{
+		string UserId { get; }
+		bool IsGuest { get; }
+		string Token { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Torrarex.Win10.Core.Utils
+{
+    public interface IMemoryPool
+	{
+		void Clear();
+	}
+}

@@ -1,0 +1,8 @@
+namespace Torrarex.Win10.Core.Xbox
+{
+	public enum SortOrder
+	{
+		Ascending,
+		Descending,
+	}
+}

@@ -1,0 +1,280 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Torrarex.Win10.Core.Extensions;
+using Torrarex.Win10.Core.Localization;
+using Torrarex.Win10.Core.Logging;
+using Torrarex.Win10.Core.Popup;
+using Torrarex.Win10.Core.Popup.Base;
+using Torrarex.Win10.Core.Popup.Behaviour;
+using Torrarex.Win10.Core.Threading;
+using Torrarex.Win10.Core.UserData;
+using Torrarex.Win10.Core.UserData.Flow.FlowPoints.PopupPoints;
+using Torrarex.Win10.Xaml.Toolkit.Popup.View;
+
+namespace Torrarex.Win10.Xaml.Toolkit
+{
+	public class DataFlowPopupManager : IDataFlowPopupManager
+	{
+		protected readonly IPopupService PopupService;
+		protected readonly ILogger Logger;
+		private readonly LocalizationManagerBase _localization;
+
+		private string _progressPopupMessafeKey;
+		private string _progressPopupHeaderKey;
+		private string _progressPopupImagePath;
+
+		private PopupBase _curerentProgressPopup;
+
+		public DataFlowPopupManager(
+			IPopupService popupService,
+			LocalizationManagerBase localization,
+			ILogger logger)
+		{
+			PopupService = popupService;
+			_localization = localization;
+			Logger = logger;
+		}
+
+		public Task<ErrorPopupResult> ShowErrorPopup(
+			string messageKey,
+			string headerKey,
+			string imagePath,
+			string retryTextKey = "",
+			string cancelTextKey = "",
+			double width = 0.0)
+		{
+			// Button results are mapped to result values; both dialog kinds share the
+			// ConfirmationPopup keys.
+			var transformation = new Dictionary<string, ErrorPopupResult>
+			{
+				{
+					"ConfirmationResult.Continue",
+					ErrorPopupResult.Retry
+				},
+				{
+					"ConfirmationResult.Cancel",
+					ErrorPopupResult.Cancel
+				}
+			};
+
+			Logger.Debug("ShowErrorPopup Start");
+			return ShowPopup(() =>
+			{
+				HideProgressPopup();
+				Logger.Debug("ShowErrorPopup Create Instance");
+				return new ConfirmationPopup(new DefaultPopupBehaviour(), PopupService, "")
+				{
+					MessageBodyText = GetLocalizedString(messageKey),
+					ContinueText = string.IsNullOrEmpty(retryTextKey) ? GetLocalizedString("RetryText") : GetLocalizedString(retryTextKey),
+					CancelText = string.IsNullOrEmpty(cancelTextKey) ? GetLocalizedString("Cancel") : GetLocalizedString(cancelTextKey),
+					ImageSource = imagePath,
+					HeaderText = GetLocalizedString(headerKey),
+					PopUpWidth = width
+				};
+			}, transformation);
+		}
+
+		public Task<ConfirmationPopupResult> ShowConfirmationPopup(
+			string messageKey,
+			string headerKey,
+			string imagePath,
+			string continueTextKey = "",
+			string cancelTextKey = "",
+			double width = 0.0)
+		{
+			var transformation = new Dictionary<string, ConfirmationPopupResult>
+			{
+				{
+					"ConfirmationResult.Continue",
+					ConfirmationPopupResult.Continue
+				},
+				{
+					"ConfirmationResult.Cancel",
+					ConfirmationPopupResult.Cancel
+				}
+			};
+
+			return ShowPopup(() =>
+			{
+				Logger.Debug("ShowConfirmationPopup Create Instance");
+				return new ConfirmationPopup(new DefaultPopupBehaviour(), PopupService, "")
+				{
+					MessageBodyText = GetLocalizedString(messageKey),
+					ContinueText = string.IsNullOrEmpty(continueTextKey) ? GetLocalizedString("YesText") : GetLocalizedString(continueTextKey),
+					CancelText = string.IsNullOrEmpty(cancelTextKey) ? GetLocalizedString("NoText") : GetLocalizedString(cancelTextKey),
+					HeaderText = GetLocalizedString(headerKey),
+					ImageSource = imagePath,
+					PopUpWidth = width
+				};
+			}, transformation);
+		}
+
+		public Task ShowAlertPopup(
+			string messageKey,
+			string headerKey,
+			string imagePath,
+			double width = 0.0)
+		{
+			return ShowPopup(() =>
+			{
+				Logger.Debug("ShowAlertPopup Create Instance");
+				return new InformationPopup(PopupService)
+				{
+					MessageBodyText = GetLocalizedString(messageKey),
+					HeaderText = GetLocalizedString(headerKey),
+					OkText = GetLocalizedString("OK"),
+					ImageSource = imagePath,
+					PopUpWidth = width
+				};
+			});
+		}
+
+		protected string GetLocalizedString(string key, params KeyValuePair<string, string>[] args)
+		{
+			// Every text can use the GameName token; caller arguments are added after it, and a
+			// duplicate key, including GameName, makes Dictionary.Add throw.
+			var gameName = _localization.GetLocalizedString("Microsoft_Solitaire_Collection/Text", null);
+			var localeTokens = new Dictionary<string, object>
+			{
+				{"GameName", gameName}
+			};
+
+			foreach (var arg in args)
+			{
+				localeTokens.Add(arg.Key, arg.Value);
+			}
+
+			// Square brackets are stripped from every localized text, so no message can show a
+			// literal bracket.
+			return _localization.GetLocalizedString(key, localeTokens).Replace("[", string.Empty).Replace("]", string.Empty);
+		}
+
+		public Task ShowInfoPopup(
+			string messageKey,
+			string headerKey,
+			string imagePath,
+			double width = 0.0)
+		{
+			var resultHandle = new TaskCompletionSource<bool>();
+
+			// The ShowPopup task is ignored; the returned task comes from ProgressPopupBehavior,
+			// which completes it on its own terms.
+			ShowPopup(() =>
+			{
+				Logger.Debug("ShowInfoPopup Create Instance");
+				// Keys are kept so the notice can be rebuilt after another dialog hides it.
+				_progressPopupMessafeKey = messageKey;
+				_progressPopupHeaderKey = headerKey;
+				_progressPopupImagePath = imagePath;
+
+				_curerentProgressPopup = new ProgressPopup(new ProgressPopupBehavior(resultHandle), PopupService)
+				{
+					MessageBodyText = GetLocalizedString(messageKey),
+					HeaderText = GetLocalizedString(headerKey),
+					ImagePath = imagePath
+				};
+
+				return _curerentProgressPopup;
+			});
+
+			return resultHandle.Task;
+		}
+
+		/// <summary>
+		/// Clearing runs on the interface thread so it is ordered with ShowPopup's hide and restore
+		/// steps.
+		/// </summary>
+		public Task CloseInfoPopup()
+		{
+			var resultHandle = new TaskCompletionSource<bool>();
+			UITask.Run(() =>
+			{
+				Logger.Debug("CloseInfoPopup Dispatched");
+				HideProgressPopup();
+				_progressPopupMessafeKey = null;
+				_progressPopupHeaderKey = null;
+				_progressPopupImagePath = null;
+				resultHandle.TrySetResult(true);
+			});
+
+			return resultHandle.Task;
+		}
+
+		private void HideProgressPopup()
+		{
+			Logger.Debug("HideProgressPopup Start");
+			if (_curerentProgressPopup == null)
+			{
+				Logger.Debug("HideProgressPopup _progressPopup == null");
+			}
+			else
+			{
+				Logger.Debug("HideProgressPopup _progressPopup != null. Closing _progressPopup");
+				PopupService.Close(_curerentProgressPopup);
+				_curerentProgressPopup = null;
+			}
+			Logger.Debug("HideProgressPopup Finished");
+		}
+
+		protected Task ShowPopup(Func<PopupBase> getPopup)
+		{
+			return ShowPopup<object>(getPopup);
+		}
+
+		/// <summary>
+		/// The task completes only when the dialog closes, not when it is shown; the dialog is
+		/// built and shown on the interface thread via UITask.
+		/// </summary>
+		protected Task<T> ShowPopup<T>(Func<PopupBase> getPopup, Dictionary<string, T> transformation = null)
+		{
+			var resultHandle = new TaskCompletionSource<T>();
+			Logger.Debug("ShowPopup<T> Start");
+			UITask.Run(() =>
+			{
+				Logger.Debug("ShowPopup<T> Dispatched");
+				// Only one modal is shown at a time here: any progress notice is closed first and
+				// put back by RestoreProgressPopup once this dialog closes.
+				HideProgressPopup();
+				var popup = getPopup();
+				PopupService
+					.ShowModalAsync(popup, Torrarex.Win10.Core.Popup.PopupService.ShowMode.DEFAULT)
+					.ContinueWith(t =>
+					{
+						// Without a map the result is default(T); with one, a button result
+						// missing from the map throws inside the continuation and the returned
+						// task never completes.
+						if (transformation != null)
+						{
+							Logger.Debug("ShowPopup<T> Result: {0}", transformation[t.Result]);
+							resultHandle.SetResult(transformation[t.Result]);
+							Logger.Debug("ShowPopup<T> Finished: {0} (PopupClosed)", transformation[t.Result]);
+						}
+						else
+						{
+							resultHandle.SetResult(default(T));
+						}
+
+						// Runs after every modal closes, including the progress popup itself, so a
+						// still-stored info popup reappears until CloseInfoPopup clears the keys.
+						RestoreProgressPopup();
+					});
+			});
+			Logger.Debug("ShowPopup<T> Return Handle");
+			return resultHandle.Task;
+		}
+
+		private void RestoreProgressPopup()
+		{
+			Logger.Debug("Restoring progress popup");
+			if (_progressPopupMessafeKey != null)
+			{
+				// The stored keys are the only record of an info popup that another dialog hid;
+				// CloseInfoPopup nulls them, so a progress notice closed on purpose is not brought
+				// back. Restoring goes through ShowPopup again, so the notice is recreated on the
+				// interface thread with a new completion handle.
+				ShowInfoPopup(_progressPopupMessafeKey, _progressPopupHeaderKey, _progressPopupImagePath);
+			}
+		}
+	}
+}

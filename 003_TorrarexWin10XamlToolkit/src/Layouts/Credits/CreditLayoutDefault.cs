@@ -1,0 +1,21 @@
+using System;
+using Windows.Foundation;
+
+namespace Torrarex.Win10.Xaml.Toolkit.Layouts.Credits
+{
+    public class CreditLayoutDefault : ILayout
+    {
+        public Func<Size, bool> PassedRequirements => IsPassedRequirements;
+
+        private bool IsPassedRequirements(Size newSize)
+        {
+            // Highest credits range, with no maximum. It starts at 1051, one above the
+            // CreditLayout1050 limit.
+            return newSize.Width >= 1051;
+        }
+
+        public string Name => "CreditLayoutDefault";
+
+        public string GroupName => "CreditGroup";
+    }
+}

@@ -13,14 +13,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Popup.Base;
-using Torrarex.Win10.Core.Popup.Base.EventArgs;
 using Torrarex.Win10.Core.Popup.InformationPopup;
 using Torrarex.Win10.Core.Popup.RetryPopup;
 using Torrarex.Win10.Core.Threading;
-using Torrarex.Win10.Core.Threading.Dispatchers.Base;
 using Torrarex.Win10.Core.Threading.Dispatchers.SingleCall;
 using Torrarex.Win10.Utils.CoreError;
-using Microsoft.Practices.ServiceLocation;
 
 namespace Torrarex.Win10.Core.Errors
 {

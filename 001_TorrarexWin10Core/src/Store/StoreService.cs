@@ -1,7 +1,5 @@
 using Torrarex.Win10.Core.Threading;
 using Torrarex.Win10.Utils.Extensions;
-using Torrarex.Win10.Utils.MemberAccessOptimization;
-using Torrarex.Win10.Utils.Storage;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices.WindowsRuntime;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Torrarex.Win10.Core.UserIdentity;
 using Torrarex.Win10.Core.Xbox;
 using Torrarex.Win10.Core.Xbox.Stubs;
-using Torrarex.Win10.Utils.Serialization;
 
 namespace Torrarex.Win10.Core.UserData
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Torrarex.Win10.Core.Network;
 using Torrarex.Win10.Core.UserData.Flow;
-using Torrarex.Win10.Core.UserData.Sync;
-using Torrarex.Win10.Core.UserData.Sync.DataComparer;
 using Torrarex.Win10.Core.UserIdentity;
 using Torrarex.Win10.Core.Xbox;
 

@@ -50,7 +50,7 @@ namespace Torrarex.Win10.Core.UserData
             // The lambda reads _localStorage only when the dispatcher runs it, so a SetIdentity
             // call in between sends this load to the new player's storage. A result of another
             // type throws InvalidCastException, while null passes through.
-            return (T) await dispatcher(() => _localStorage.LoadAsync(folderName, fileName, typeof(T)));
+            return (T) await dispatcher.Invoke(() => _localStorage.LoadAsync(folderName, fileName, typeof(T)));
         }
 
         public virtual async Task<T> Save<T>(string folderName, string fileName, T data) where T : class
@@ -70,7 +70,7 @@ namespace Torrarex.Win10.Core.UserData
             var dispatcher = _dispatcherPool.GetDispatcher(folderName);
             var arg1 = folderName;
             var arg2 = fileName;
-            var dispatcherResult = await dispatcher(() => _localStorage.SaveAsync(arg1, arg2, (object) data));
+            var dispatcherResult = await dispatcher.Invoke(() => _localStorage.SaveAsync(arg1, arg2, (object) data));
             // Returns whatever SaveAsync produced, which is not necessarily data itself, so that
             // value must be null or a T.
             var result = (T) dispatcherResult;

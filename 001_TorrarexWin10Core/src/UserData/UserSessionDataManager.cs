@@ -2,7 +2,6 @@ using System.Collections.Concurrent;
 using System.Threading.Tasks;
 using Torrarex.Win10.Core.Storage.User;
 using Torrarex.Win10.Core.UserIdentity;
-using Torrarex.Win10.Utils.Serialization;
 
 namespace Torrarex.Win10.Core.UserData
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Torrarex.Win10.Core.DebugConsole.ParsedItems;
 
 namespace Torrarex.Win10.Core.DebugConsole.Commands
 {

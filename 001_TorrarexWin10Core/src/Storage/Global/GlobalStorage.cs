@@ -131,7 +131,7 @@ namespace Torrarex.Win10.Core.Storage.Global
             var fileName = manifestItem.Key + ".zip";
             var destinationFolder = await GetDestinationFolder(_storageFolder, manifestGroup.Group, manifestItem.Key, manifestItem);
 
-            var storageFile = await ResourceDownloadHelper.GetFileReference(destinationFolder, path);
+            var storageFile = await ResourceDownloadHelper.GetFileReference(destinationFolder, path, false, true);
             var result = await transformation(storageFile, false, true, errorParams);
 
             if (result == null)
@@ -184,7 +184,7 @@ namespace Torrarex.Win10.Core.Storage.Global
             var folder = await Package.Current.InstalledLocation.CreateFolderAsync(
                 resourcePath, CreationCollisionOption.OpenIfExists);
 
-            var storageFile = await ResourceDownloadHelper.GetFileReference(folder, itemPath);
+            var storageFile = await ResourceDownloadHelper.GetFileReference(folder, itemPath, false, true);
             var result = await transformation(storageFile, false, true, null);
 
             if (storageFile == null)

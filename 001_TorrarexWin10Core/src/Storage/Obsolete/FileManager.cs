@@ -327,7 +327,7 @@ namespace Torrarex.Win10.Core.Storage.Obsolete
                         case OpenMode.Read:
                             return Task.FromResult<Stream>(file.OpenReadAsync().WaitResult().AsStreamForRead());
 
-                        case OpenMode.OpenForRead:
+                        case OpenMode.ReadAll:
                             return Task.FromResult<Stream>(new MemoryStream(ReadBinaryFile(file)));
                     }
                 }
@@ -374,7 +374,7 @@ namespace Torrarex.Win10.Core.Storage.Obsolete
                     case OpenMode.Append:
                         return GetFolder(fileSource).CreateFileAsync(fileName, CreationCollisionOption.OpenIfExists).WaitResult();
 
-                    case OpenMode.OpenForRead:
+                    case OpenMode.ReadAll:
                     case OpenMode.Read:
                         return OpenFile(fileName, GetFolder(fileSource));
                 }

@@ -1,4 +1,3 @@
-using Torrarex.Win10.Core.UserData.Flow.Contract;
 using Torrarex.Win10.Core.UserData.Flow.FlowPoints;
 using Torrarex.Win10.Core.UserIdentity;
 using Torrarex.Win10.Core.Xbox;

@@ -2,7 +2,6 @@ using Torrarex.Win10.Core.Mvvm;
 using Torrarex.Win10.Core.UserData.FlowPoints.PopupPoints;
 using Torrarex.Win10.Core.UserData.Flow.FlowPoints;
 using Torrarex.Win10.Core.UserData.Flow.FlowPoints.PopupPoints;
-using Torrarex.Win10.Core.UserData.Flow.FlowPoints.WaitPoints;
 using Torrarex.Win10.Core.UserIdentity;
 using System.Threading.Tasks;
 

@@ -8,7 +8,7 @@ namespace Torrarex.Win10.Core.UserData.Migration
     using Windows.Security.Cryptography;
     using Windows.Security.Cryptography.Core;
     using Windows.Storage.Streams;
-    using Utils.Helper;
+    using Torrarex.Win10.Utils.Helper;
 
     public class MigrationService
     {
@@ -45,7 +45,7 @@ namespace Torrarex.Win10.Core.UserData.Migration
         private string GetString(byte[] bytes)
         {
             var chars = new char[bytes.Length / sizeof(char)];
-            Buffer.BlockCopy(bytes, 0, chars, 0, bytes.Length);
+            System.Buffer.BlockCopy(bytes, 0, chars, 0, bytes.Length);
             return new string(chars);
         }
     }
@@ -128,7 +128,7 @@ namespace Torrarex.Win10.Core.UserData.Migration
         {
             var str = message.GetObfuscatedString(key);
             var bytes = new byte[str.Length * sizeof(char)];
-            Buffer.BlockCopy(str.ToCharArray(), 0, bytes, 0, bytes.Length);
+            System.Buffer.BlockCopy(str.ToCharArray(), 0, bytes, 0, bytes.Length);
             return bytes;
         }
 

@@ -50,7 +50,7 @@ namespace Torrarex.Win10.Core.UserData.StartFlow
                                     {
                                         Yes = new CheckLocalSaveFolders(context, _storageManager)
                                                   {
-                                                      NotEmpty = new ShowNotificationPopup(context, Welcomemay2015FounddataText, DataFoundHeader, Solitaire25Stamp, WelcomePopupHeight:WelcomePopupWidth)
+                                                      NotEmpty = new ShowNotificationPopup(context, Welcomemay2015FounddataText, DataFoundHeader, Solitaire25Stamp, width:WelcomePopupWidth)
                                                                      {
                                                                          OK = new BackupData(context, skipFromBackup, _storageManager)
                                                                                   {
@@ -61,7 +61,7 @@ namespace Torrarex.Win10.Core.UserData.StartFlow
                                                                                               }
                                                                                   }
                                                                      },
-                                                      Empty = new ShowNotificationPopup(context, Welcomemay2015NotfounddataText, DataFoundHeader, Solitaire25Stamp, WelcomePopupHeight:WelcomePopupWidth) { OK = finish }
+                                                      Empty = new ShowNotificationPopup(context, Welcomemay2015NotfounddataText, DataFoundHeader, Solitaire25Stamp, width:WelcomePopupWidth) { OK = finish }
                                                   },
                                         No = finish
                                     };
@@ -87,8 +87,8 @@ namespace Torrarex.Win10.Core.UserData.StartFlow
         {
             return new CheckBackupFolderExists(context, _storageManager)
             {
-                Found = new ShowNotificationPopup(context, Welcomemay2015FounddataText, DataFoundHeader, Solitaire25Stamp, WelcomePopupHeight: WelcomePopupWidth) { OK = new FinalState(context, "Found_Data_Popup_Displayed", context.FlowAwaiter)},
-                NotFound = new ShowNotificationPopup(context, Welcomemay2015NotfounddataText, DataFoundHeader, Solitaire25Stamp, WelcomePopupHeight: WelcomePopupWidth) { OK = new FinalState(context, "NotFound_Data_Popup_Displayed", context.FlowAwaiter)}
+                Found = new ShowNotificationPopup(context, Welcomemay2015FounddataText, DataFoundHeader, Solitaire25Stamp, width: WelcomePopupWidth) { OK = new FinalState(context, "Found_Data_Popup_Displayed", context.FlowAwaiter)},
+                NotFound = new ShowNotificationPopup(context, Welcomemay2015NotfounddataText, DataFoundHeader, Solitaire25Stamp, width: WelcomePopupWidth) { OK = new FinalState(context, "NotFound_Data_Popup_Displayed", context.FlowAwaiter)}
             };
         }
 

@@ -1,4 +1,3 @@
-using Torrarex.Win10.Core.UserData.Flow.Contract;
 
 namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
 {

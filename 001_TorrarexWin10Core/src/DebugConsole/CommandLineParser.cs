@@ -1,0 +1,6 @@
+namespace Torrarex.Win10.Core.DebugConsole
+{
+    public class CommandLineParser
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Torrarex.Win10.Core.Navigation
+{
+    public interface INotSafePage
+    {
+    }
+}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Torrarex.Win10.Core.Extensions;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Logging;
 using Torrarex.Win10.Core.Popup;
@@ -87,11 +86,11 @@ namespace Torrarex.Win10.Xaml.Toolkit
 			{
 				{
 					"ConfirmationResult.Continue",
-					ConfirmationPopupResult.Continue
+					ConfirmationPopupResult.Yes
 				},
 				{
 					"ConfirmationResult.Cancel",
-					ConfirmationPopupResult.Cancel
+					ConfirmationPopupResult.No
 				}
 			};
 
@@ -238,7 +237,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
 				HideProgressPopup();
 				var popup = getPopup();
 				PopupService
-					.ShowModalAsync(popup, Torrarex.Win10.Core.Popup.PopupService.ShowMode.DEFAULT)
+					.ShowModalAsync(popup, Torrarex.Win10.Core.Popup.PopupService.ShowMode.Normal)
 					.ContinueWith(t =>
 					{
 						// Without a map the result is default(T); with one, a button result

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation.Collections;
 
 namespace Torrarex.Win10.Xaml.Toolkit
@@ -109,32 +108,12 @@ namespace Torrarex.Win10.Xaml.Toolkit
             }
         }
 
-        /// <summary>
-        /// Created lazily on first subscribe; the token table lets WinRT callers unsubscribe by
-        /// token.
-        /// </summary>
-        private EventRegistrationTokenTable<VectorChangedEventHandler<object>> _vectorChangedTokenTable;
-
-        public event VectorChangedEventHandler<object> VectorChanged
-        {
-            add
-            {
-                return EventRegistrationTokenTable<VectorChangedEventHandler<object>>.GetOrCreateEventRegistrationTokenTable(ref this._vectorChangedTokenTable).AddEventHandler(value);
-            }
-            remove
-            {
-                EventRegistrationTokenTable<VectorChangedEventHandler<object>>.GetOrCreateEventRegistrationTokenTable(ref this._vectorChangedTokenTable).RemoveEventHandler(value);
-            }
-        }
+        public event VectorChangedEventHandler<object> VectorChanged;
 
         private void DoVectorChanged(IVectorChangedEventArgs args)
         {
-            // InvocationList is null when there are no handlers, so raising is skipped.
-            var invocationList = EventRegistrationTokenTable<VectorChangedEventHandler<object>>.GetOrCreateEventRegistrationTokenTable(ref this._vectorChangedTokenTable).InvocationList;
-            if (invocationList != null)
-            {
-                invocationList(this, args);
-            }
+            // Raising is skipped when there are no handlers.
+            VectorChanged?.Invoke(this, args);
         }
 
         private class VectorChangedEventArgs : IVectorChangedEventArgs

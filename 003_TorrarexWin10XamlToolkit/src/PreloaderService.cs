@@ -61,7 +61,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
         {
             switch (mode)
             {
-                case PreloaderAnimationMode.VerticalCards: return Animation.Cards;
+                case PreloaderAnimationMode.Cards: return Animation.Cards;
                 case PreloaderAnimationMode.Ring: return Animation.Ring;
                 // Any unmapped mode falls back to the ring animation.
                 default: return Animation.Ring;

@@ -3,7 +3,6 @@ using Torrarex.Win10.Core.Network;
 using Torrarex.Win10.Core.Popup;
 using Torrarex.Win10.Core.Store;
 using Torrarex.Win10.Core.Threading;
-using Torrarex.Win10.Xaml.Toolkit.Navigation;
 using Torrarex.Win10.Xaml.Toolkit.Popup.View;
 using System;
 using System.Collections.Generic;
@@ -95,7 +94,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
             if (_network.InternetAccess)
             {
                 Dictionary<StoreProductType, string> prices;
-                // The prices are loaded before the dialog opens. Both the Monthly and Yearly keys
+                // The prices are loaded before the dialog opens. Both the Month and Year keys
                 // must be present, or the indexers below throw.
                 prices = await _premium.LoadFormattedPrices();
 
@@ -107,8 +106,8 @@ namespace Torrarex.Win10.Xaml.Toolkit
                                 CoreLocalizationManager.Instance.GetLocalizedString("DCSubscriptionExpirationText2").Replace(
                                     "[GameName]", _localization.GetLocalizedString("Microsoft_Solitaire_Collection/Text")),
                                     CoreLocalizationManager.Instance.GetLocalizedString("DCSubscriptionExpirationText1")),
-                        YesText = CoreLocalizationManager.Instance.GetLocalizedString("RenewTextMonth").Replace("[Price]", prices[StoreProductType.Monthly]),
-                        NoText = CoreLocalizationManager.Instance.GetLocalizedString("RenewTextYear").Replace("[Price]", prices[StoreProductType.Yearly]),
+                        YesText = CoreLocalizationManager.Instance.GetLocalizedString("RenewTextMonth").Replace("[Price]", prices[StoreProductType.Month]),
+                        NoText = CoreLocalizationManager.Instance.GetLocalizedString("RenewTextYear").Replace("[Price]", prices[StoreProductType.Year]),
                         CancelText = CoreLocalizationManager.Instance.GetLocalizedString("NoThanksText"),
                         Header = CoreLocalizationManager.Instance.GetLocalizedString("UpgradeToPremiumHeader"),
                         ImagePath = "/Assets/upPremium.jpg",
@@ -122,10 +121,10 @@ namespace Torrarex.Win10.Xaml.Toolkit
                     switch (result)
                     {
                         case "YesNoCancelResult.Yes":
-                            await _premium.Buy(StoreProductType.Monthly);
+                            await _premium.Buy(StoreProductType.Month);
                             break;
                         case "YesNoCancelResult.No":
-                            await _premium.Buy(StoreProductType.Yearly);
+                            await _premium.Buy(StoreProductType.Year);
                             break;
                     }
                 });

@@ -24,7 +24,7 @@ namespace Torrarex.Win10.Core.Errors
     public class CoreExceptionHelper : ICoreExceptionHelper
     {
         /// <summary>
-        /// Copied into each exception caught by ExecuteWithRetry, so that ToString overrides such
+        /// Copied into each exception that a popup is shown for, so that ToString overrides such
         /// as GlobalStorageException's can put it in the message.
         /// </summary>
         private string _gameName;
@@ -137,6 +137,7 @@ namespace Torrarex.Win10.Core.Errors
         /// </summary>
         private async Task HandleExceptionWithInformation(CoreException ex, Action<CoreException> failedAction = null , Func<CoreException, string> customErrorMessagesHandler = null)
         {
+            ex.GameName = _gameName;
             await _informationDialogsPool
                 .GetDispatcher(GetDispatcherUniqueId("info", ex))
                 .Invoke(

@@ -38,7 +38,7 @@ namespace Torrarex.Win10.Core.Errors
                 .Replace("[Link]", _gameForumLink)
                 .Replace("[ErrorCode]", 
                          ((int)ErrorCode) +
-                         ((ErrorParams == null) ? string.Empty : "_" + string.Join("_", ErrorParams)));
+                         ((ErrorParams == null || ErrorParams.Length == 0) ? string.Empty : "_" + string.Join("_", ErrorParams)));
         }
         #endregion
     }

@@ -6,7 +6,7 @@ namespace Torrarex.Win10.Core.Logging
     {
         private readonly LogLevel _logLevel;
 
-        protected AbstractLogger() : this(LogLevel.Debug)
+        protected AbstractLogger() : this(LogLevel.All)
         {
         }
 
@@ -60,6 +60,8 @@ namespace Torrarex.Win10.Core.Logging
             if ((_logLevel & methodLevel) == methodLevel)
             {
                 string message = string.Format(GetLogFormat(methodLevel, format), args);
+                if (args.Length > 0 && !format.Contains("{0}"))
+                    message += " " + string.Join(" ", args);
                 WriteLogMessage(message);
             }
         }

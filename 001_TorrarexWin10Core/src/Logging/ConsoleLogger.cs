@@ -11,6 +11,7 @@ namespace Torrarex.Win10.Core.Logging
 
         protected override void WriteLogMessage(string message)
         {
+            System.Diagnostics.Debug.WriteLine(string.Format("[{0}] --> {1}", _loggerName, message));
         }
     }
 }

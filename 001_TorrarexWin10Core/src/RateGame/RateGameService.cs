@@ -186,7 +186,7 @@ namespace Torrarex.Win10.Core.RateGame
         private int CalculateDaysAfterPopup()
         {
             var lastDate = GetLastDatePopupShowed();
-            return (DateTime.Now - lastDate).Days;
+            return (DateTime.UtcNow - lastDate).Days;
         }
 
         private void IncrementPopupsShown()
@@ -208,7 +208,7 @@ namespace Torrarex.Win10.Core.RateGame
             DateTime result;
             if (!DateTime.TryParse(_settings.LastDatePopupShowed, CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
             {
-                result = DateTime.Now;
+                result = DateTime.UtcNow;
             }
 
             return result;

@@ -56,7 +56,7 @@ namespace Torrarex.Win10.Core.Xbox
         /// <summary>
         /// Description of this achievement after it is unlocked
         /// </summary>
-        [DataMember(Name = "unlockedDescription")]
+        [DataMember(Name = "description")]
         public string UnlockedDescription { get; set; }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace Torrarex.Win10.Core.Xbox
         /// <summary>
         /// Timeframe in which this achievement may be unlocked by a player
         /// </summary>
-        [DataMember(Name = "available")]
+        [DataMember(Name = "timeWindow")]
         public AchievementTimeWindow Available { get; set; }
 
         /// <summary>

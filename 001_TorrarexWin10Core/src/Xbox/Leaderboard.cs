@@ -1,12 +1,13 @@
 /*
  * Data contracts for a leaderboard query result: metadata with a list of columns, plus one entry
  * per user whose Values array lines up by index with those columns. Every property has a private
- * setter, so apart from the Leaderboard constructor these objects are filled only by
- * deserialization, and consumers can read them but not reassign them. A Leaderboard pairs one info
+ * setter or a private data member behind it, so apart from the Leaderboard constructor these
+ * objects are filled only by deserialization, and consumers can read them but not reassign them. A Leaderboard pairs one info
  * object with an array of entries, and the stub leaderboard service builds each page by reusing
  * one parsed info object with a filtered subset of entries. For a result with one integer column,
  * Columns[0] describes that stat and each entry's Values[0] holds the score as a string.
  */
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -82,8 +83,23 @@ namespace Torrarex.Win10.Core.Xbox
         /// <summary>
         /// The type of stat associated with this column
         /// </summary>
+        public PropertyType Type
+        {
+            // The service names the stat type as text: "Integer" is an unsigned 64-bit stat, and
+            // Double, String and DateTime are PropertyType names; any other name is OtherType.
+            get
+            {
+                PropertyType type;
+                return statType == "Integer" ? PropertyType.UInt64
+                    : Enum.TryParse(statType, out type) ? type : PropertyType.OtherType;
+            }
+        }
+
+        /// <summary>
+        /// The type of stat as the service names it
+        /// </summary>
         [DataMember(Name = "type")]
-        public PropertyType Type { get; private set; }
+        private string statType { get; set; }
 
         #endregion Properties
     }
@@ -110,8 +126,16 @@ namespace Torrarex.Win10.Core.Xbox
         /// A list of <see cref="LeaderboardColumnInfo"/> instances, one per column in the query result. Each instance in this
         /// collection will be in the order the columns were returned, which will also map to the indices of <see cref="UserInfo.Values"/>
         /// </summary>
+        public IReadOnlyList<LeaderboardColumnInfo> Columns
+        {
+            get { return columns; }
+        }
+
+        /// <summary>
+        /// The columns as read from the service: an array, which the serializer can fill
+        /// </summary>
         [DataMember(Name = "columns")]
-        public IReadOnlyList<LeaderboardColumnInfo> Columns { get; private set; }
+        private LeaderboardColumnInfo[] columns { get; set; }
     }
 
     /// <summary>
@@ -125,7 +149,7 @@ namespace Torrarex.Win10.Core.Xbox
         /// <summary>
         /// The gamertag of the user corresponding to this <see cref="UserInfo"/> instance.
         /// </summary>
-        [DataMember(Name = "gamerTag")]
+        [DataMember(Name = "gamertag")]
         public string GamerTag { get; private set; }
 
         /// <summary>

@@ -149,5 +149,10 @@ namespace Torrarex.Win10.DailyChallenges.Animations
                 ribbon.Completed -= FadeOutOnCompleted;
             }
         }
+
+        private void RibbonAppearOnCompleted(object sender, object o)
+        {
+            RibbonAppeared?.Invoke();
+        }
     }
 }

@@ -6,7 +6,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Torrarex.Win10.Core.Audio;
-using Torrarex.Win10.DailyChallenges.Game.Ribbon;
 using Torrarex.Win10.Xaml.Toolkit.Controls;
 
 
@@ -23,7 +22,7 @@ namespace Torrarex.Win10.DailyChallenges.Animations
         private const int DERIVATION_FACTOR_X = 0;
         private const int DERIVATION_FACTOR_Y = 25;
 
-        private readonly AudioManager _audioManager;
+        private readonly IAudioManager _audioManager;
         private readonly CoinsWinAnimation _container;
 
         private Point calculatedStartPos;
@@ -55,7 +54,7 @@ namespace Torrarex.Win10.DailyChallenges.Animations
 
         public bool ShouldPlaySounds { get; set; }
 
-        public FallingCoinControl(CoinsWinAnimation container, AudioManager audioManager)
+        public FallingCoinControl(CoinsWinAnimation container, IAudioManager audioManager)
         {
             InitializeComponent();
 

@@ -15,7 +15,7 @@ namespace Torrarex.Win10.DailyChallenges.Logic
 
 		protected override GlobalDataType DataType 
 		{ 
-			get { return GlobalDataType.DailyChallenges; }
+			get { return GlobalDataType.DCChallenges; }
 		}
 
 		protected override string IdTemplate

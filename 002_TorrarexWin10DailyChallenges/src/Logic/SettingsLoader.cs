@@ -14,7 +14,7 @@ namespace Torrarex.Win10.DailyChallenges.Logic
 
 		protected override GlobalDataType DataType 
 		{ 
-			get { return GlobalDataType.DailyChallengesSettings; }
+			get { return GlobalDataType.DCSettings; }
 		}
 
 		protected override string IdTemplate

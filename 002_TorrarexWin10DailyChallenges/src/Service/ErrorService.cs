@@ -77,7 +77,7 @@ namespace Torrarex.Win10.DailyChallenges.Service
         /// </summary>
         internal string CustomErrorMessagesHandler(CoreException exception)
         {
-            return exception.ErrorCode == CoreError.NeedInternetConnection
+            return exception.ErrorCode == CoreError.ConnectionIsNotAvailable
                 ? InternetConnectionErrorMessage
                 : null;
         }
@@ -110,7 +110,7 @@ namespace Torrarex.Win10.DailyChallenges.Service
         /// </summary>
         public string CustomErrorHeader(CoreException exception)
         {
-            return exception.ErrorCode == CoreError.NeedInternetConnection
+            return exception.ErrorCode == CoreError.ConnectionIsNotAvailable
                 ? CoreLocalizationManager.Instance.GetLocalizedString("NeedInternetHeader")
                 : CoreLocalizationManager.Instance.GetLocalizedString("ErrorTitle");
         }

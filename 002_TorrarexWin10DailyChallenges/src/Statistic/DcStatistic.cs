@@ -257,14 +257,17 @@ namespace Torrarex.Win10.DailyChallenges.Statistic
             var daysComplete = 0;
             var currentDay = 0;
             var lastNotCompleted = false;
-            var dateTime = DateTime.Now;
+            var dateTime = DateTime.Now.Date;
 
             // currentDay and lastNotCompleted carry over between months, so a walk back can
             // continue into the next cached month in dictionary order.
             foreach (var item in _userProgress)
             {
-                // The lookup uses DateTime.Now including its time of day, so it only matches keys
-                // stored with exactly that value.
+                // Months that have no progress are skipped, as in the other calculations.
+                if (item.Value == null)
+                    continue;
+
+                // The lookup uses today's date without its time of day, as the keys are stored.
                 if (item.Value.DaysInfo.DaysInfo.ContainsKey(dateTime))
                 {
                     if (item.Value.DaysInfo.DaysInfo[dateTime] == DailyChallengePlayStatus.AtLeastOneCompleted

@@ -2,9 +2,9 @@
  * Runs the daily challenge lobby screen: it switches between the tile view and the month calendar,
  * drives the coin progress bar and badges, and plays the win animations and popups. Initialize
  * must run first, since it takes the view model from DataContext and registers the sounds.
- * InitializeFue must run next, because it builds WinFlow and its command tree and then starts the
- * chain of first-time help popups. Once every tile's Loaded event has fired, WinFlow starts, at
- * most once for each WinAnimationInfo. Tab and calendar clicks and unloading skip the running
+ * InitializeFue must run next, because it builds WinFlow, which builds its command tree for each
+ * run, and then starts the chain of first-time help popups. Once every tile's Loaded event has
+ * fired, WinFlow starts, at most once for each WinAnimationInfo. Tab and calendar clicks and unloading skip the running
  * flow, and unloading also skips and saves the help-popup flow.
  */
 using System;
@@ -19,12 +19,9 @@ using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Media.Effects;
 using Torrarex.DailyChallengeModule.ViewModel;
 using Torrarex.Win10.Core.Audio;
-using Torrarex.Win10.Core.Controls.GridDecoration;
 using Torrarex.Win10.Core.Localization;
-using Torrarex.Win10.Core.Logic.Context;
 using Torrarex.Win10.Core.Mvvm;
 using Torrarex.Win10.Core.Popup;
 using Torrarex.Win10.DailyChallenges.Controls;
@@ -95,6 +92,12 @@ namespace Torrarex.Win10.DailyChallenges.View
         private int _loadedDailyChallengeTilesCount;
         private IPopupService _popupService;
         private DcLobbyControlViewModel _viewModel;
+
+        public DcLobbyUserControl()
+        {
+            InitializeComponent();
+            _adsViewboxTransform = new ElementViewboxTransform();
+        }
 
         public DataTemplate DcTileTemplate
         {
@@ -229,6 +232,14 @@ namespace Torrarex.Win10.DailyChallenges.View
                     references, _viewModel.AudioManager);
         }
 
+        /// <summary>
+        /// Stops the coin win animation of the progress bar, if any, and removes its elements.
+        /// </summary>
+        public void StopAndRemoveAnimation(bool force = false)
+        {
+            ProgressBar.CoinsWinAnimation?.StopAndRemoveAnimation();
+        }
+
         public PerfectRibbonViewModel GetPerfectRibbonViewModel()
         {
             return (PerfectRibbonViewModel)PerfectLabel.DataContext;
@@ -252,6 +263,16 @@ namespace Torrarex.Win10.DailyChallenges.View
             CoinSplashAnimation.AnimationCompleted += CoinSplashAnimation_AnimationCompleted;
             CoinSplashAnimation.Start();
             _viewModel.AudioManager.PlaySound(MeterIncrease);
+        }
+
+        /// <summary>
+        /// Detaches itself, since ValueChanged attaches it for each start, and tells the bar that
+        /// its value has arrived.
+        /// </summary>
+        private void ProgressBarStoryboard_Completed(object sender, object e)
+        {
+            ProgressBarStoryboard.Completed -= ProgressBarStoryboard_Completed;
+            ProgressBar.OnValueAnimationCompleted();
         }
 
         private void CoinSplashAnimation_AnimationCompleted(object sender, EventArgs e)
@@ -355,7 +376,7 @@ namespace Torrarex.Win10.DailyChallenges.View
         }
 
         /// <summary>
-        /// Builds WinFlow and its commands, then runs the first-time help popups. WinFlow stays
+        /// Builds WinFlow, then runs the first-time help popups. WinFlow stays
         /// null until this runs, which is why the click handlers call it with ?. .
         /// </summary>
         public async Task InitializeFue()
@@ -371,8 +392,16 @@ namespace Torrarex.Win10.DailyChallenges.View
 
             // All commands share one References object, so each of them reaches the same context,
             // lobby control and popup service.
-            WinFlow = new DCWinFlow.WinFlow(references);
+            WinFlow = new DCWinFlow.WinFlow(references) { CreateFlow = () => CreateWinFlowCommand(references) };
 
+            await StartFuePopupsFlow(challengeManager);
+        }
+
+        /// <summary>
+        /// Builds the win flow's command tree; WinFlow calls it at the start of each run.
+        /// </summary>
+        private ICommand CreateWinFlowCommand(References references)
+        {
             var earnedBonusPopupCommand = new EarnedBonusPopupCommand<EarnedBonusPopup>(references);
             var earnedBadgePopupCommand = new EarnedBadgePopupCommand<EarnedBadgePopup>(references);
             var perfectBadgePopupCommand = new PerfectGotPopupCommand<EarnedBadgePopup>(references);
@@ -404,7 +433,7 @@ namespace Torrarex.Win10.DailyChallenges.View
 
             // Lists the win sequence in order: tile coins, ribbon tick, after-coins steps, the
             // day-end flow, the earned coins popup and the internet error handler.
-            WinFlow.RootCommand = new MacroCommand(
+            return new MacroCommand(
                 new CoinsAnimStartCommand(references),
                 new PerfectRibbonNumberTickCommand(references),
                 afterCoinsAnimationCommand,
@@ -412,7 +441,10 @@ namespace Torrarex.Win10.DailyChallenges.View
                 new EarnedCoinsPopupCommand<EarnedCoinsPopup>(references),
                 new InternetErrorHandlerCommand(references)
                 );
+        }
 
+        private async Task StartFuePopupsFlow(IDailyChallengeManager challengeManager)
+        {
             // Chains the popups with Then: the first-time welcome popup, the badge popup, the
             // month welcome popup, and then a step that saves the settings. Each popup's delegate
             // reads the flag that decides whether it is shown, and its clear delegate marks it as
@@ -561,6 +593,47 @@ namespace Torrarex.Win10.DailyChallenges.View
         }
 
         /// <summary>
+        /// Sets the bar to the month's maximum and to the coins before the last win, which the win
+        /// animation then adds, and builds one Badge per badge of the month into BadgesGrid. Each
+        /// badge stands at the right end of a column as wide as its share of the coins, so it sits
+        /// where the bar reaches its threshold. For example, with badges at 100 and 300 of 400
+        /// coins the columns are 100*, 200* and 100*.
+        /// </summary>
+        private void OrganizeBadges()
+        {
+            var dailyChallengeManager = _viewModel.DailyChallengeContext.DailyChallengeManager;
+            var monthChallengeSettings = dailyChallengeManager.MonthChallengeSettings;
+
+            ProgressBar.Maximum = monthChallengeSettings.MaximumCoins;
+            ProgressBar.Value = dailyChallengeManager.TotalCoinsDecreaseLastWinDc;
+
+            BadgesGrid.Children.Clear();
+            BadgesGrid.ColumnDefinitions.Clear();
+
+            double previousCoinsNeeded = 0;
+            foreach (var badgeSettings in monthChallengeSettings.Badges.OrderBy(item => item.CoinsNeeded))
+            {
+                AddColumn(badgeSettings.CoinsNeeded - previousCoinsNeeded);
+                var badge = new Badge
+                {
+                    Key = badgeSettings.Key,
+                    CoinsNeeded = badgeSettings.CoinsNeeded,
+                    Earned = badgeSettings.CoinsNeeded <= ProgressBar.Value,
+                    HorizontalAlignment = HorizontalAlignment.Right
+                };
+                badge.BadgeTapped += BadgeTapped;
+                Grid.SetColumn(badge, BadgesGrid.ColumnDefinitions.Count - 1);
+                BadgesGrid.Children.Add(badge);
+                previousCoinsNeeded = badgeSettings.CoinsNeeded;
+            }
+
+            if (monthChallengeSettings.MaximumCoins > previousCoinsNeeded)
+            {
+                AddColumn(monthChallengeSettings.MaximumCoins - previousCoinsNeeded);
+            }
+        }
+
+        /// <summary>
         /// Adds a star-sized column, so columns share BadgesGrid's width in proportion to their
         /// lengths.
         /// </summary>
@@ -666,6 +739,9 @@ namespace Torrarex.Win10.DailyChallenges.View
 
         private void OnControlLoaded(object sender, RoutedEventArgs e)
         {
+            Window.Current.SizeChanged -= Current_SizeChanged;
+            Window.Current.SizeChanged += Current_SizeChanged;
+
             var adsBoundTransform = _adsViewboxTransform;
             adsBoundTransform.Initialize(ViewboxControl, ExternalAdsGrid, null, this,
                 new List<Grid> { AdGridBottom, AdGrid }, VisualStateManager.GetVisualStateGroups(MainGrid).FirstOrDefault());
@@ -696,10 +772,18 @@ namespace Torrarex.Win10.DailyChallenges.View
         }
 
         /// <summary>
-        /// Skips the help-popup flow and then saves its settings.
+        /// Skips the win flow and the help-popup flow, releases the sounds and then saves the
+        /// help-popup settings.
         /// </summary>
         private async void OnControlUnloaded(object sender, RoutedEventArgs e)
         {
+            Window.Current.SizeChanged -= Current_SizeChanged;
+            WinFlow?.Skip(SkipReason.DCPageUnloaded);
+            if (_viewModel != null)
+            {
+                UnregisterSounds();
+            }
+
             _fuePopupsFlow.Skip();
 
             // The handler is async void, so an exception not caught here would escape from the

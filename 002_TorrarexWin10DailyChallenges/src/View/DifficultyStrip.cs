@@ -19,6 +19,13 @@ namespace Torrarex.Win10.DailyChallenges.View
 
         private readonly Uri _starImagePath;
 
+        public DifficultyStrip()
+        {
+            _starImagePath = new Uri("ms-appx:///Torrarex.Win10.DailyChallenges/Assets/DifficultyStar.png");
+            InitializeComponent();
+            DataContextChanged += OnDataContextChanged;
+        }
+
         public bool HideDifficultyTitle
         {
             get { return (bool)GetValue(HideDifficultyTitleProperty); }

@@ -167,7 +167,7 @@ namespace Torrarex.Win10.DailyChallenges.View
 
         private void CompleteAnimation()
         {
-            var groupsList = VisualStateManager.GetVisualStateGroups(this);
+            var groupsList = VisualStateManager.GetVisualStateGroups((FrameworkElement)Content);
             foreach (var group in groupsList)
             {
                 foreach (var visualTransition in group.Transitions)

@@ -24,14 +24,14 @@ namespace Torrarex.Win10.DailyChallenges.View
         public static readonly DependencyProperty ActiveFontSizeProperty = DependencyProperty.Register(
                 "ActiveFontSize", typeof(double), typeof(TabButtonControl), new PropertyMetadata(34.667, OnActiveFontSizeChanged));
         public static readonly DependencyProperty NonActiveFontSizeProperty = DependencyProperty.Register(
-                "NonActiveFontSize", typeof(double), typeof(TabButtonControl), new PropertyMetadata(32));
+                "NonActiveFontSize", typeof(double), typeof(TabButtonControl), new PropertyMetadata(32.0));
         /// <summary>
         /// ControlFontSize and Thikness hold the current values. IsActiveChanged and Update write
         /// to them, so a value set here by a caller lasts only until the next change to IsActive or
         /// UpdateStyle.
         /// </summary>
         public static readonly DependencyProperty ControlFontSizeProperty = DependencyProperty.Register(
-                "ControlFontSize", typeof(double), typeof(TabButtonControl), new PropertyMetadata(32));
+                "ControlFontSize", typeof(double), typeof(TabButtonControl), new PropertyMetadata(32.0));
         public static readonly DependencyProperty ActiveThiknessProperty = DependencyProperty.Register(
                 "ActiveThikness", typeof(Thickness), typeof(TabButtonControl), null);
         public static readonly DependencyProperty NonActiveThiknessProperty = DependencyProperty.Register(

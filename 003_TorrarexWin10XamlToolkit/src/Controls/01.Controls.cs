@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Input;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
+using ArkPopUpLayouts = Torrarex.Win10.Xaml.Toolkit.Controls.Layouts.ArkPopUp;
 
 namespace Torrarex.Win10.Xaml.Toolkit.Controls
 {
@@ -41,6 +43,68 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         /// part fields are null.
         /// </summary>
         public bool IsTemplateApplied { get; private set; }
+
+        /// <summary>
+        /// The scale settings are those the State3 and header rules are written for: 120 percent,
+        /// a 20 wide margin beside the left image and a 500 wide minimum window.
+        /// </summary>
+        public ArkPopUp()
+        {
+            DefaultStyleKey = typeof (ArkPopUp);
+            rightImageMargin = 20;
+            procentScale = 120;
+            minWindowsSize = 500;
+            Loaded += ( sender, args ) => Window.Current.CoreWindow.SizeChanged += CoreWindow_SizeChanged;
+            Unloaded += ( sender, args ) => Window.Current.CoreWindow.SizeChanged -= CoreWindow_SizeChanged;
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            if ( _headerStackPanel != null )
+            {
+                _headerStackPanel.SizeChanged -= HeaderStackPanelOnSizeChanged;
+            }
+            if ( _checkBox != null )
+            {
+                _checkBox.Checked -= CheckBoxName_Checked;
+                _checkBox.Unchecked -= CheckBoxName_Unchecked;
+            }
+
+            _button01 = GetTemplateChild( Button01Name ) as ArkPopUpButton;
+            _button02 = GetTemplateChild( Button02Name ) as ArkPopUpButton;
+            _button03 = GetTemplateChild( Button03Name ) as ArkPopUpButton;
+            _checkBox = GetTemplateChild( CheckBoxName ) as ArkPopUpCheckBox;
+            _rootGrid = GetTemplateChild( RootGridName ) as Grid;
+            _leftImageGrid = GetTemplateChild( LeftImageGridName ) as Grid;
+            _buttonStackPanel = GetTemplateChild( ButtonStackPanelName ) as StackPanel;
+            _headerStackPanel = GetTemplateChild( HeaderStackPanelName ) as StackPanel;
+
+            if ( _headerStackPanel != null )
+            {
+                _headerStackPanel.SizeChanged += HeaderStackPanelOnSizeChanged;
+            }
+            if ( _checkBox != null )
+            {
+                _checkBox.Checked += CheckBoxName_Checked;
+                _checkBox.Unchecked += CheckBoxName_Unchecked;
+            }
+
+            // The breakpoint states live on the template root; the layouts are registered only
+            // when the template declares their group.
+            _breakPointsVisualStateGroup = _rootGrid != null
+                ? VisualStateManager.GetVisualStateGroups( _rootGrid ).ToList()
+                : new List<VisualStateGroup>();
+            if ( _breakPointsVisualStateGroup.Any( g => g.Name == "BreakPoints" ) )
+            {
+                _layoutManager = new LayoutManager();
+                _layoutManager.AddLayout( new ArkPopUpLayouts.Normal1920x1080() );
+                _layoutManager.Register( this, _breakPointsVisualStateGroup );
+            }
+
+            IsTemplateApplied = true;
+        }
 
         #region Commands
 

@@ -54,6 +54,24 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         private Animation _animationStyle;
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="BusyIndicator"/> class.
+        /// </summary>
+        public BusyIndicator()
+        {
+            DefaultStyleKey = typeof(BusyIndicator);
+            Loaded += OnLoaded;
+        }
+
+        /// <summary>
+        /// Stops the animation and detaches the load handler.
+        /// </summary>
+        public void Dispose()
+        {
+            Loaded -= OnLoaded;
+            PlayingStatus = 0; //stopped
+        }
+
+        /// <summary>
         /// Called when [loaded].
         /// </summary>
         /// <param name="sender">The sender.</param>

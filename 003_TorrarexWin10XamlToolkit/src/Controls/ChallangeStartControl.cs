@@ -231,6 +231,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         {
             // The default template for this type supplies the named parts used below.
             DefaultStyleKey = typeof(ChallangeStartControl);
+            Loaded += OnLoaded;
         }
 
 

@@ -1,5 +1,5 @@
 /*
- * Enumerates three menu action kinds and two animation kinds.
+ * Enumerates three menu action kinds, two animation kinds and the three sprite playing states.
  */
 namespace Torrarex.Win10.Xaml.Toolkit.Controls
 {
@@ -14,5 +14,16 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
     {
         Cards,
         Ring
+    }
+
+    /// <summary>
+    /// Playing states of a SpriteAnimator, stored as int in its PlayingStatus; Stop is the
+    /// default.
+    /// </summary>
+    public enum StatusCode
+    {
+        Stop,
+        Start,
+        Skip
     }
 }

@@ -8,6 +8,14 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 	{
 		public delegate void ValueChangeCompleteHandler(object sender);
 		public event ValueChangeCompleteHandler ValueChangeComplete;
+
+		public ExtendedSlider()
+		{
+			_pointerHandler = OnPointerReleased;
+			Loaded += ExtendedSliderLoaded;
+			Unloaded += ExtendedSliderUnloaded;
+		}
+
 		/// <summary>
 		/// Clears the handler field, so a later Loaded passes null to AddHandler unless the field
 		/// is set again.

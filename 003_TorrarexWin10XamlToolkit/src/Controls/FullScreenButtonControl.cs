@@ -26,6 +26,65 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 
 		public event PlaySoundHandler PlayClickSound;
 
+		private const string FullScreenButtonPartName = "PART_FullScreenButton";
+		private const string WindowedButtonPartName = "PART_WindowedButton";
+
+		public FullScreenButtonControl()
+		{
+			DefaultStyleKey = typeof(FullScreenButtonControl);
+			Loaded += OnLoaded;
+			Unloaded += OnUnloaded;
+		}
+
+		protected override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+
+			if (_fullScreenButton != null)
+			{
+				_fullScreenButton.Click -= OnGoFullScreen;
+				_fullScreenButton.Click -= OnButtonClick;
+			}
+			if (_windowedButton != null)
+			{
+				_windowedButton.Click -= OnGoWindowed;
+				_windowedButton.Click -= OnButtonClick;
+			}
+
+			_fullScreenButton = GetTemplateChild(FullScreenButtonPartName) as ImageButton;
+			_windowedButton = GetTemplateChild(WindowedButtonPartName) as ImageButton;
+
+			if (_fullScreenButton != null)
+			{
+				_fullScreenButton.Click += OnButtonClick;
+				_fullScreenButton.Click += OnGoFullScreen;
+			}
+			if (_windowedButton != null)
+			{
+				_windowedButton.Click += OnButtonClick;
+				_windowedButton.Click += OnGoWindowed;
+			}
+		}
+
+		/// <summary>
+		/// The buttons follow the window mode while the control is in the tree.
+		/// </summary>
+		private void OnLoaded(object sender, RoutedEventArgs e)
+		{
+			Window.Current.CoreWindow.SizeChanged += OnSizeChanged;
+			SetVisibilityFlags();
+		}
+
+		private void OnUnloaded(object sender, RoutedEventArgs e)
+		{
+			Window.Current.CoreWindow.SizeChanged -= OnSizeChanged;
+		}
+
+		private void OnButtonClick(object sender, RoutedEventArgs e)
+		{
+			PlayClickSound?.Invoke();
+		}
+
 		public Visibility FullScreenButtonVisibility
 		{
 			get { return (Visibility) GetValue(FullScreenButtonVisibilityProperty); }

@@ -94,6 +94,13 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 
         public bool IsTemplateApplied { get; private set; }
 
+        public GaugeControl()
+        {
+            DefaultStyleKey = typeof (GaugeControl);
+            Loaded += OnLoaded;
+            Unloaded += OnUnloaded;
+        }
+
         /// <summary>
         /// Parts are looked up fresh on every template application, so references to an older
         /// template are replaced.

@@ -81,6 +81,25 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         /// </summary>
         private int _playTimesLeft;
 
+        public SpriteAnimator()
+        {
+            InitializeComponent();
+            _storyboard = new Storyboard();
+            _storyboard.Completed += OnStoryboardCompleted;
+            Loaded += OnLoaded;
+        }
+
+        /// <summary>
+        /// With AutoPlay set, playback starts as soon as the control is in the tree.
+        /// </summary>
+        private void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            if (AutoPlay)
+            {
+                Start();
+            }
+        }
+
         public int NumberFirstFrame
         {
             get { return (int)GetValue(NumberFirstFrameProperty); }

@@ -22,7 +22,31 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         public static readonly DependencyProperty IconButtonCommandProperty =
             DependencyProperty.Register("IconButtonCommand", typeof (RelayCommand), typeof(XboxLiveControl), new PropertyMetadata(null));
 
+        private const string ImageButtonPartName = "PART_ImageButton";
+
         private ImageButton _imageButton;
+
+        public XboxLiveControl()
+        {
+            DefaultStyleKey = typeof (XboxLiveControl);
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            if (_imageButton != null)
+            {
+                _imageButton.Click -= ImageButtonOnClick;
+            }
+
+            _imageButton = GetTemplateChild(ImageButtonPartName) as ImageButton;
+
+            if (_imageButton != null)
+            {
+                _imageButton.Click += ImageButtonOnClick;
+            }
+        }
 
         /// <summary>
         /// Runs the bound command with a null parameter. No command is checked for here, so one

@@ -107,6 +107,16 @@ namespace Torrarex.Win10.Xaml.Toolkit.FlyoutService
             Flyout.Closed += OnFlyoutClosed;
         }
 
+        /// <summary>
+        /// Undoes Attach and stops a running timer, so the flyout is no longer hidden by it.
+        /// </summary>
+        public void Detach()
+        {
+            Flyout.Opened -= OnFlyoutOpened;
+            Flyout.Closed -= OnFlyoutClosed;
+            _timer.Stop();
+        }
+
         private void OnTimerTick(object sender, object e)
         {
             // Hide raises Closed, and the Closed handler stops the timer, so each opening hides

@@ -15,6 +15,40 @@ using Windows.UI.Xaml.Navigation;
 
 namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class XamlMetaDataProvider : IXamlMetadataProvider
+    {
+        private XamlTypeInfoProvider _provider = null;
+
+        private XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        public IXamlType GetXamlType(Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        public IXamlType GetXamlType(String fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+
+        public XmlnsDefinition[] GetXmlnsDefinitions()
+        {
+            return new XmlnsDefinition[0];
+        }
+    }
+
     internal partial class XamlTypeInfoProvider
     {
         private Dictionary<string,IXamlType> _xamlTypeCacheByName = new Dictionary<string, IXamlType>();
@@ -22,6 +56,145 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
         private Dictionary<Type,IXamlType> _xamlTypeCacheByType = new Dictionary<Type, IXamlType>();
 
         private Dictionary<string,IXamlMember> _xamlMembers = new Dictionary<string, IXamlMember>();
+
+        private List<IXamlMetadataProvider> _otherProviders;
+
+        public IXamlType GetXamlTypeByType(Type type)
+        {
+            IXamlType xamlType;
+            if (_xamlTypeCacheByType.TryGetValue(type, out xamlType))
+            {
+                return xamlType;
+            }
+            int typeIndex = LookupTypeIndexByType(type);
+            if(typeIndex != -1)
+            {
+                xamlType = CreateXamlType(typeIndex);
+            }
+            var userXamlType = xamlType as XamlUserType;
+            if(xamlType == null || (userXamlType != null && userXamlType.IsReturnTypeStub && !userXamlType.IsLocalType))
+            {
+                IXamlType libXamlType = CheckOtherMetadataProvidersForType(type);
+                if (libXamlType != null)
+                {
+                    if(libXamlType.IsConstructible || xamlType == null)
+                    {
+                        xamlType = libXamlType;
+                    }
+                }
+            }
+            if (xamlType != null)
+            {
+                _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
+                _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
+            }
+            return xamlType;
+        }
+
+        public IXamlType GetXamlTypeByName(string typeName)
+        {
+            if (String.IsNullOrEmpty(typeName))
+            {
+                return null;
+            }
+            IXamlType xamlType;
+            if (_xamlTypeCacheByName.TryGetValue(typeName, out xamlType))
+            {
+                return xamlType;
+            }
+            int typeIndex = LookupTypeIndexByName(typeName);
+            if(typeIndex != -1)
+            {
+                xamlType = CreateXamlType(typeIndex);
+            }
+            var userXamlType = xamlType as XamlUserType;
+            if(xamlType == null || (userXamlType != null && userXamlType.IsReturnTypeStub && !userXamlType.IsLocalType))
+            {
+                IXamlType libXamlType = CheckOtherMetadataProvidersForName(typeName);
+                if (libXamlType != null)
+                {
+                    if(libXamlType.IsConstructible || xamlType == null)
+                    {
+                        xamlType = libXamlType;
+                    }
+                }
+            }
+            if (xamlType != null)
+            {
+                _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
+                _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
+            }
+            return xamlType;
+        }
+
+        public IXamlMember GetMemberByLongName(string longMemberName)
+        {
+            if (String.IsNullOrEmpty(longMemberName))
+            {
+                return null;
+            }
+            IXamlMember xamlMember;
+            if (_xamlMembers.TryGetValue(longMemberName, out xamlMember))
+            {
+                return xamlMember;
+            }
+            xamlMember = CreateXamlMember(longMemberName);
+            if (xamlMember != null)
+            {
+                _xamlMembers.Add(longMemberName, xamlMember);
+            }
+            return xamlMember;
+        }
+
+        private List<IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if(_otherProviders == null)
+                {
+                    _otherProviders = new List<IXamlMetadataProvider>();
+                }
+                return _otherProviders;
+            }
+        }
+
+        private IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            IXamlType xamlType = null;
+            IXamlType foundXamlType = null;
+            foreach(IXamlMetadataProvider xmp in OtherProviders)
+            {
+                xamlType = xmp.GetXamlType(typeName);
+                if(xamlType != null)
+                {
+                    if(xamlType.IsConstructible)    // not Constructible means it might be a Return Type Stub
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
+
+        private IXamlType CheckOtherMetadataProvidersForType(Type type)
+        {
+            IXamlType xamlType = null;
+            IXamlType foundXamlType = null;
+            foreach(IXamlMetadataProvider xmp in OtherProviders)
+            {
+                xamlType = xmp.GetXamlType(type);
+                if(xamlType != null)
+                {
+                    if(xamlType.IsConstructible)    // not Constructible means it might be a Return Type Stub
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
 
     }
 
@@ -174,6 +347,13 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
             throw new NotImplementedException();
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+    internal delegate object Activator();
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+    internal delegate void AddToCollection(object instance, object item);
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+    internal delegate void AddToDictionary(object instance, object key, object item);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -438,6 +618,75 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
                 _enumValues = new Dictionary<string, object>();
 
             _enumValues.Add(name, value);
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+    internal delegate object Getter(object instance);
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+    internal delegate void Setter(object instance, object value);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal class XamlMember : IXamlMember
+    {
+        XamlTypeInfoProvider _provider;
+        string _name;
+        bool _isAttachable;
+        bool _isDependencyProperty;
+        bool _isReadOnly;
+
+        string _typeName;
+        string _targetTypeName;
+
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _name = name;
+            _typeName = typeName;
+            _provider = provider;
+        }
+
+        public string Name { get { return _name; } }
+
+        public IXamlType Type
+        {
+            get { return _provider.GetXamlTypeByName(_typeName); }
+        }
+
+        public void SetTargetTypeName(String targetTypeName)
+        {
+            _targetTypeName = targetTypeName;
+        }
+        public IXamlType TargetType
+        {
+            get { return _provider.GetXamlTypeByName(_targetTypeName); }
+        }
+
+        public void SetIsAttachable() { _isAttachable = true; }
+        public bool IsAttachable { get { return _isAttachable; } }
+
+        public void SetIsDependencyProperty() { _isDependencyProperty = true; }
+        public bool IsDependencyProperty { get { return _isDependencyProperty; } }
+
+        public void SetIsReadOnly() { _isReadOnly = true; }
+        public bool IsReadOnly { get { return _isReadOnly; } }
+
+        public Getter Getter { get; set; }
+        public object GetValue(object instance)
+        {
+            if (Getter != null)
+                return Getter(instance);
+            else
+                throw new InvalidOperationException("GetValue");
+        }
+
+        public Setter Setter { get; set; }
+        public void SetValue(object instance, object value)
+        {
+            if (Setter != null)
+                Setter(instance, value);
+            else
+                throw new InvalidOperationException("SetValue");
         }
     }
 }

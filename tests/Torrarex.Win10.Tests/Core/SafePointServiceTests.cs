@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Torrarex.Win10.Core.UserData;
 using Xunit;
@@ -18,6 +19,18 @@ namespace Torrarex.Win10.Tests.Core
 
             service.ExitSafePoint();
             Assert.False(service.WaitSafePoint().IsCompleted);
+        }
+
+        [Fact]
+        public async Task WaitSafePoint_TakenBeforeExit_CompletesAtNextEnter()
+        {
+            var service = new SafePointService();
+            var wait = service.WaitSafePoint();
+
+            service.ExitSafePoint();
+            service.EnterSafePoint();
+
+            await wait.WaitAsync(TimeSpan.FromSeconds(10));
         }
     }
 }

@@ -18,6 +18,7 @@ namespace Torrarex.Win10.Core.DataService.Statistics
         private readonly IUserDataManager _storage;
 
         private bool isInitializing;
+        private readonly List<Action> _changesWhileInitializing = new List<Action>();
 
         #endregion
 
@@ -58,6 +59,13 @@ namespace Torrarex.Win10.Core.DataService.Statistics
         
         public void ChangeStatistic(string key, int value, MergeRules mergeRules)
         {
+            if (_statisticData == null && isInitializing)
+            {
+                // Applied once the saved statistics are loaded, so that the load doesn't drop it.
+                _changesWhileInitializing.Add(() => ChangeStatistic(key, value, mergeRules));
+                return;
+            }
+
             var statistic = GetStatisticItemByKey(key);
             if (statistic != null)
             {
@@ -123,6 +131,8 @@ namespace Torrarex.Win10.Core.DataService.Statistics
             Dictionary<string, StatisticDataItem> data =
                 await _storage.Load<Dictionary<string, StatisticDataItem>>(_folderName, _fileName);
             _statisticData = data ?? new Dictionary<string, StatisticDataItem>();
+            _changesWhileInitializing.ForEach(change => change());
+            _changesWhileInitializing.Clear();
             OnStatisticsLoadedEvent();
         }
 

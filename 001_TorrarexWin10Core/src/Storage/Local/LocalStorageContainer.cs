@@ -53,13 +53,15 @@ namespace Torrarex.Win10.Core.Storage.Local
             return folders.Any(folder => this.IsExist(folder));
         }
 
-        public virtual Task Remove()
+        public virtual async Task Remove()
         {
-            // Drops any cache entry keyed by this container's own name, then opens or creates the
-            // folder so there is one to delete.
-            this.Items.Remove(this.Name);
-            return this.InitFolder()
-                .ContinueWith(t => this.Folder.DeleteAsync(StorageDeleteOption.Default));
+            // Drops the cached references, which all point inside the folder, then opens or
+            // creates the folder so there is one to delete. Once it is deleted, Folder is unset,
+            // so the next use creates the folder again instead of using the deleted one.
+            this.Items.Clear();
+            await this.InitFolder();
+            await this.Folder.DeleteAsync(StorageDeleteOption.Default);
+            this.Folder = null;
         }
 
         public virtual async Task<LocalStorageFolder> GetFolderReference(string folderName)

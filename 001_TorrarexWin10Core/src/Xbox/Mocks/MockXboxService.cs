@@ -102,7 +102,7 @@ namespace Torrarex.Win10.Core.Xbox.Mocks
 
 		public ILeaderboardService GetLeaderboardService(string leaderboardName)
 		{
-		    return new MockLeaderboardService(_service.GetLeaderboardService("Test"));
+		    return new MockLeaderboardService(_service.GetLeaderboardService(leaderboardName));
 		}
 	}
 }

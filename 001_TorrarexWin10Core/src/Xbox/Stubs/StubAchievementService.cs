@@ -28,10 +28,9 @@ namespace Torrarex.Win10.Core.Xbox.Stubs
             // contract does not declare, such as progression or rewards, play no part in the
             // result.
             var achievements = (Achievement[])SerializationHelper.Deserialize(AchievementsInitString, typeof(Achievement[]));
-            // When unlockedOnly is true, the filter keeps only achievements whose IsSecret is
-            // false; when it is false, every achievement passes. All three sample entries have
-            // isSecret false, so both settings return all three.
-            return Task.FromResult(achievements.Where((a) => unlockedOnly && !a.IsSecret || !unlockedOnly).ToArray());
+            // When unlockedOnly is true, the filter keeps only achievements whose progress state
+            // is Achieved (in the sample, only "2"); when it is false, every achievement passes.
+            return Task.FromResult(achievements.Where((a) => unlockedOnly && a.ProgressState == AchievementProgressState.Achieved || !unlockedOnly).ToArray());
         }
 
         public Task<Achievement> GetAchievement(string achievementId)

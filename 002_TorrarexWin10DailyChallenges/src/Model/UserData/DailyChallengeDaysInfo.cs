@@ -26,9 +26,9 @@ namespace Torrarex.Win10.DailyChallenges.Model.UserData
                 return true;
             }
 
-            // Status only moves forward: InComplete to AtLeastOneCompleted, or anything to
+            // Status only moves forward: Played to AtLeastOneCompleted, or anything to
             // Completed. Returns false when nothing changed.
-            if (DaysInfo[date.Date] == DailyChallengePlayStatus.InComplete && status == DailyChallengePlayStatus.AtLeastOneCompleted ||
+            if (DaysInfo[date.Date] == DailyChallengePlayStatus.Played && status == DailyChallengePlayStatus.AtLeastOneCompleted ||
                 DaysInfo[date.Date] != DailyChallengePlayStatus.Completed && status == DailyChallengePlayStatus.Completed)
             {
                 DaysInfo[date.Date] = status;

@@ -1,4 +1,3 @@
-using Torrarex.Win10.Core.Analytics.Business;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Mvvm.Commands;
 using Torrarex.Win10.Core.Popup;
@@ -6,7 +5,6 @@ using Torrarex.Win10.Core.Popup.Base;
 using Torrarex.Win10.DailyChallenges.Logic;
 using Torrarex.Win10.DailyChallenges.ViewModel.Popup;
 using Windows.UI.Xaml;
-using Torrarex.Win10.Core.Dialogs;
 
 namespace Torrarex.Win10.DailyChallenges.View.Popup
 {

@@ -1,5 +1,4 @@
 using System;
-using Torrarex.Win10.Core.Analytics.Business;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Mvvm.Commands;
 using Torrarex.Win10.Core.Popup;
@@ -22,8 +21,7 @@ namespace Torrarex.Win10.DailyChallenges.View.Popup
         {
             InitializeComponent();
             FlowDirection = LocalizationManagerBase.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
-            // Works only if the XAML already supplies a view model of this type; otherwise the
-            // badge name is silently dropped.
+            // The XAML supplies the view model that takes the badge name.
             var viewModel = DataContext as ViewModel.Popup.EarnedBadgePopup;
             if (viewModel != null)
                 viewModel.BadgeName = badgeName;

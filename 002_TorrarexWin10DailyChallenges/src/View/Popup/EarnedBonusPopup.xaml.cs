@@ -1,4 +1,3 @@
-using Torrarex.Win10.Core.Analytics.Business;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Mvvm.Commands;
 using Torrarex.Win10.Core.Popup;

@@ -67,7 +67,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls.ViewModels
 
         public async Task ShowBuyDialog()
         {
-
+            await _premium.ShowBuyDialog();
         }
     }
 }

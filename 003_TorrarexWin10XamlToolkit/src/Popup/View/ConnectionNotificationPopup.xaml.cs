@@ -29,6 +29,14 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
         /// <value> The popup service. </value>
         public IPopupService PopupService { get; }
 
+        public ConnectionNotificationPopup(IPopupService popupService)
+        {
+            FlowDirection = LocalizationManagerBase.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
+            PopupService = popupService;
+            InitializeComponent();
+            _model = DataContext as InformationPopupViewModel;
+        }
+
         #region Public Members
 
         /// <summary> Shows an animated. </summary>

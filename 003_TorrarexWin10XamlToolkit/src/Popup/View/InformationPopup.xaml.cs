@@ -27,6 +27,15 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
         /// <value> The popup service. </value>
         public IPopupService PopupService { get; }
 
+        public InformationPopup(IPopupService popupService)
+        {
+            FlowDirection = LocalizationManagerBase.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
+            PopupService = popupService;
+            InitializeComponent();
+            // The model is the XAML DataContext and exists only after InitializeComponent.
+            _model = DataContext as InformationPopupViewModel;
+        }
+
         /// <summary> Gets or sets the ok text. </summary>
         ///
         /// <value> The ok text. </value>

@@ -10,6 +10,7 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
+using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Popup.Base;
 using Torrarex.Win10.Core.Popup;
 using Torrarex.Win10.Core.Mvvm.Commands;
@@ -59,6 +60,14 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
         ///
         /// <value> The popup service. </value>
         public IPopupService PopupService { get; }
+
+        public RetryPopup(IPopupService popupService)
+        {
+            FlowDirection = LocalizationManagerBase.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
+            PopupService = popupService;
+            InitializeComponent();
+        }
+
         /// <summary>
         /// These setters cast DataContext directly and throw if it is not a RetryPopupViewModel.
         /// </summary>

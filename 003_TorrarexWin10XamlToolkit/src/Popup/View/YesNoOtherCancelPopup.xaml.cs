@@ -150,20 +150,19 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
 
         private void OnClickYes()
         {
-            // The result string is built from the enum name and value, giving for example
-            // "YesNoOtherCancelResult.Yes". Renaming the enum or a member changes the text the
-            // service receives.
-            CloseByReason($"{nameof(YesNoOtherCancelResult)}.{YesNoOtherCancelResult.Yes}", PopupService);
+            // The result strings are the YesNoOtherCancelResult constants, for example
+            // "YesNoOtherCancelResult.Yes", so callers can compare against them.
+            CloseByReason(YesNoOtherCancelResult.Yes, PopupService);
         }
 
         private void OnClickNo()
         {
-            CloseByReason($"{nameof(YesNoOtherCancelResult)}.{YesNoOtherCancelResult.No}", PopupService);
+            CloseByReason(YesNoOtherCancelResult.No, PopupService);
         }
 
         private void OnClickOther()
         {
-            CloseByReason($"{nameof(YesNoOtherCancelResult)}.{YesNoOtherCancelResult.Other}", PopupService);
+            CloseByReason(YesNoOtherCancelResult.Other, PopupService);
         }
 
         /// <summary>
@@ -171,7 +170,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
         /// </summary>
         private void OnClickCancel()
         {
-            CloseByReason($"{nameof(YesNoOtherCancelResult)}.{YesNoOtherCancelResult.Cancel}", PopupService);
+            CloseByReason(YesNoOtherCancelResult.Cancel, PopupService);
         }
 
         #endregion

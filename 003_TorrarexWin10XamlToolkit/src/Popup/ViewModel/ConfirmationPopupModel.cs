@@ -1,4 +1,3 @@
-using Torrarex.Win10.Core.ExtensionMethods;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Mvvm;
 using Windows.ApplicationModel;

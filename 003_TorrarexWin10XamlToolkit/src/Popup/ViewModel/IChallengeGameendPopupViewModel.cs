@@ -11,7 +11,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI;
 
 using Torrarex.Win10.Core.Popup;
-using Torrarex.Win10.Core.Mvvm.Command;
 using Torrarex.Win10.Core.Audio;
 
 namespace Torrarex.Win10.Xaml.Toolkit.Popup.ViewModel

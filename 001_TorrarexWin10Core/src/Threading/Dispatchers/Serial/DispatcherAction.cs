@@ -22,7 +22,11 @@ namespace Torrarex.Win10.Core.Threading.Dispatchers.Serial
                 return _action.Invoke().ContinueWith(
                     t =>
                     {
-                        if (t.Status != TaskStatus.Faulted)
+                        if (t.Status == TaskStatus.Canceled)
+                        {
+                            _taskHandle.SetCanceled();
+                        }
+                        else if (t.Status != TaskStatus.Faulted)
                         {
                             _taskHandle.SetResult(t.Result);
                         }

@@ -17,7 +17,6 @@ namespace Torrarex.Win10.Core.Threading.Dispatchers.SingleCall
                     if (IsIdle())
                     {
                         _activeAction = dispatchingAction.Invoke();
-                        _activeAction.ContinueWith(_ => Clear());
                     }
                 }
             }
@@ -34,7 +33,6 @@ namespace Torrarex.Win10.Core.Threading.Dispatchers.SingleCall
                     if (IsIdle())
                     {
                         _activeAction = dispatchingAction.Invoke();
-                        _activeAction.ContinueWith(_ => Clear());
                     }
                 }
             }
@@ -50,14 +48,6 @@ namespace Torrarex.Win10.Core.Threading.Dispatchers.SingleCall
         private bool IsActionIdle()
         {
             return _activeAction.IsCompleted || _activeAction.IsCanceled;
-        }
-
-        private void Clear()
-        {
-            if (_activeAction != null && IsActionIdle())
-            {
-                _activeAction = null;
-            }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
             _context = context;
         }
 
-        public override void Apply()
+        public override async void Apply()
         {
             try
             {
@@ -27,7 +27,7 @@ namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
                 
                 foreach (TmsContentItem item in _context.DownloadedUserData)
                 {
-                    SaveFile(loc, item.FileDescription, item.FileContent);
+                    await SaveFile(loc, item.FileDescription, item.FileContent);
                 }
 
                 Context.Logger.Debug("SaveDownloadedToDetectedLocally: Next");

@@ -1,3 +1,4 @@
+using System;
 
 namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
 {
@@ -12,9 +13,11 @@ namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
         {
         }
 
-        public override void Apply()
+        public override async void Apply()
         {
             Context?.Logger?.Info("The User data flow is stopped because of unexpected error.");
+            await Context.Popup.CloseInfoPopup();
+            Context.FlowAwaiter.Failed(new InvalidOperationException("The User data flow is stopped because of unexpected error."));
         }
     }
 }

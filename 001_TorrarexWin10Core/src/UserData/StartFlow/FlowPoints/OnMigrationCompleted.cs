@@ -17,11 +17,11 @@ namespace Torrarex.Win10.Core.UserData.StartFlow.FlowPoints
             _action = action;
         }
 
-        public override void Apply()
+        public override async void Apply()
         {
             try
             {
-                _action();
+                await _action();
                 Context.MoveToPoint(Next);
             }
             catch (System.Exception ex)

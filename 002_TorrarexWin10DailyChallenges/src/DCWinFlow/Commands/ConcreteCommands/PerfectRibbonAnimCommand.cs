@@ -24,7 +24,7 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
 
             // Post-diamond has priority; since it requires an incomplete month, both states never
             // hold at the same time.
-            var state = IsPostDiamond() ? PerfectRibbonState.PostDiamond : PerfectRibbonState.PerfectTransition;
+            var state = IsPostDiamond() ? PerfectRibbonState.PostDiamond : PerfectRibbonState.Perfect;
 
             var viewModel = References.DcLobbyControl.GetPerfectRibbonViewModel();
             // The handler is attached before the state change, so an animation that finishes at
@@ -41,7 +41,7 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
                 SkipDuringExecutionHandler();
                 // SetResult throws if the finish event has already completed the task, so the
                 // handler uses TrySetResult.
-                taskCompletion.SetResult(true);
+                taskCompletion.TrySetResult(true);
             }
 
             await taskCompletion.Task;

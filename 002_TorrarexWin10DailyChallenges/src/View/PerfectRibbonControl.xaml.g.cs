@@ -1,0 +1,107 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.InteropServices.WindowsRuntime;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Automation.Provider;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Navigation;
+using Torrarex.Win10.DailyChallenges;
+using Torrarex.Win10.DailyChallenges.View;
+
+
+namespace Torrarex.Win10.DailyChallenges.View
+{
+    public partial class PerfectRibbonControl : global::Windows.UI.Xaml.Controls.UserControl,
+        global::Windows.UI.Xaml.Markup.IComponentConnector,
+        Windows.UI.Xaml.Markup.IComponentConnector2
+    {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        private global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame PostDiamondEndSize; 
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        private global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame EndPerfectAnimTextSize; 
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        private global::Windows.UI.Xaml.Controls.StackPanel PerfectPanel; 
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        private global::Windows.UI.Xaml.Controls.StackPanel PrePerfectPanel; 
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        private bool _contentLoaded;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        public void InitializeComponent()
+        {
+            if (_contentLoaded)
+                return;
+
+            _contentLoaded = true;
+            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Torrarex.Win10.DailyChallenges/View/PerfectRibbonControl.xaml");
+            global::Windows.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Windows.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Nested);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        public void Connect(int connectionId, object target)
+        {
+            switch(connectionId)
+            {
+            case 1:
+                {
+                    global::Windows.UI.Xaml.Media.Animation.Storyboard element1 = (global::Windows.UI.Xaml.Media.Animation.Storyboard)(target);
+                    ((global::Windows.UI.Xaml.Media.Animation.Storyboard)element1).Completed += this.OnAnimationFinish;
+                }
+                break;
+            case 2:
+                {
+                    this.PostDiamondEndSize = (global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame)(target);
+                }
+                break;
+            case 3:
+                {
+                    global::Windows.UI.Xaml.Media.Animation.Storyboard element3 = (global::Windows.UI.Xaml.Media.Animation.Storyboard)(target);
+                    ((global::Windows.UI.Xaml.Media.Animation.Storyboard)element3).Completed += this.OnAnimationFinish;
+                }
+                break;
+            case 4:
+                {
+                    this.EndPerfectAnimTextSize = (global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame)(target);
+                }
+                break;
+            case 5:
+                {
+                    this.PerfectPanel = (global::Windows.UI.Xaml.Controls.StackPanel)(target);
+                }
+                break;
+            case 6:
+                {
+                    this.PrePerfectPanel = (global::Windows.UI.Xaml.Controls.StackPanel)(target);
+                }
+                break;
+            default:
+                break;
+            }
+            this._contentLoaded = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        public global::Windows.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+        {
+            global::Windows.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            return returnValue;
+        }
+    }
+}

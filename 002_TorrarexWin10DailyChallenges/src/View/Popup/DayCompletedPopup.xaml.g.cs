@@ -1,0 +1,69 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.InteropServices.WindowsRuntime;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Automation.Provider;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Navigation;
+using Torrarex.Win10.DailyChallenges;
+using Torrarex.Win10.DailyChallenges.View.Popup;
+
+
+namespace Torrarex.Win10.DailyChallenges.View.Popup
+{
+    public partial class DayCompletedPopup : global::Torrarex.Win10.Core.Popup.Base.PopupBase,
+        global::Windows.UI.Xaml.Markup.IComponentConnector,
+        Windows.UI.Xaml.Markup.IComponentConnector2
+    {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        private bool _contentLoaded;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        public void InitializeComponent()
+        {
+            if (_contentLoaded)
+                return;
+
+            _contentLoaded = true;
+            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Torrarex.Win10.DailyChallenges/View/Popup/DayCompletedPopup.xaml");
+            global::Windows.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Windows.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Nested);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        public void Connect(int connectionId, object target)
+        {
+            switch(connectionId)
+            {
+            case 1:
+                {
+                    global::Torrarex.Win10.Core.Popup.Base.PopupBase element1 = (global::Torrarex.Win10.Core.Popup.Base.PopupBase)(target);
+                    ((global::Torrarex.Win10.Core.Popup.Base.PopupBase)element1).Loaded += this.OnLoaded;
+                }
+                break;
+            default:
+                break;
+            }
+            this._contentLoaded = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
+        public global::Windows.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+        {
+            global::Windows.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            return returnValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Torrarex.Win10.Core.Mvvm;
+using Torrarex.Win10.DailyChallenges.Logic;
+
+namespace Torrarex.Win10.DailyChallenges.ViewModel.Popup
+{
+    /// <summary>
+    /// View model of the earned bonus popup: the bonus coins of the day just completed.
+    /// </summary>
+    public class EarnedBonusPopup : ViewModelBase
+    {
+        public int BonusCoins { get; private set; }
+
+        public EarnedBonusPopup(DailyChallengeContext dailyChallengeContext)
+        {
+            BonusCoins = dailyChallengeContext.DailyChallengeManager.CurrentDailyChallenge.DayBonusCoins;
+        }
+    }
+}

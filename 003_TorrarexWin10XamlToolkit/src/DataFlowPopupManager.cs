@@ -9,11 +9,12 @@ using Torrarex.Win10.Core.Popup.Behaviour;
 using Torrarex.Win10.Core.Threading;
 using Torrarex.Win10.Core.UserData;
 using Torrarex.Win10.Core.UserData.Flow.FlowPoints.PopupPoints;
+using Torrarex.Win10.Core.UserIdentity;
 using Torrarex.Win10.Xaml.Toolkit.Popup.View;
 
 namespace Torrarex.Win10.Xaml.Toolkit
 {
-	public class DataFlowPopupManager : IDataFlowPopupManager
+	public class DataFlowPopupManager : IUserDataFlowPopupManager
 	{
 		protected readonly IPopupService PopupService;
 		protected readonly ILogger Logger;
@@ -129,6 +130,37 @@ namespace Torrarex.Win10.Xaml.Toolkit
 			});
 		}
 
+		/// <summary>
+		/// Asks which player is playing: Yes stands for the saved player, No for the signed-in one.
+		/// </summary>
+		public Task<WhoAreYouPopupResult> ShowWhoAreYouPopup(
+			IUserIdentity loaded,
+			IUserIdentity loggedIn,
+			string messageKey,
+			string headerKey,
+			string imagePath)
+		{
+			var transformation = new Dictionary<string, WhoAreYouPopupResult>
+			{
+				{ "YesNoCancelResult.Yes", WhoAreYouPopupResult.LoadedXuid },
+				{ "YesNoCancelResult.No", WhoAreYouPopupResult.LoggedInXuid },
+				{ "YesNoCancelResult.Cancel", WhoAreYouPopupResult.Cancel }
+			};
+
+			return ShowPopup(() =>
+			{
+				Logger.Debug("ShowWhoAreYouPopup Create Instance");
+				return new YesNoCancelPopup(new DefaultPopupBehaviour(), PopupService)
+				{
+					MessageBodyText = GetLocalizedString(messageKey),
+					Header = GetLocalizedString(headerKey),
+					ImagePath = imagePath,
+					YesText = loaded?.UserId,
+					NoText = loggedIn?.UserId
+				};
+			}, transformation);
+		}
+
 		protected string GetLocalizedString(string key, params KeyValuePair<string, string>[] args)
 		{
 			// Every text can use the GameName token; caller arguments are added after it, and a
@@ -240,23 +272,33 @@ namespace Torrarex.Win10.Xaml.Toolkit
 					.ShowModalAsync(popup, Torrarex.Win10.Core.Popup.PopupService.ShowMode.Normal)
 					.ContinueWith(t =>
 					{
-						// Without a map the result is default(T); with one, a button result
-						// missing from the map throws inside the continuation and the returned
-						// task never completes.
-						if (transformation != null)
+						// Without a map the result is default(T); with one, a close reason missing
+						// from the map faults the returned task, so the caller's error path runs.
+						try
 						{
-							Logger.Debug("ShowPopup<T> Result: {0}", transformation[t.Result]);
-							resultHandle.SetResult(transformation[t.Result]);
-							Logger.Debug("ShowPopup<T> Finished: {0} (PopupClosed)", transformation[t.Result]);
+							if (transformation != null)
+							{
+								Logger.Debug("ShowPopup<T> Result: {0}", transformation[t.Result]);
+								resultHandle.SetResult(transformation[t.Result]);
+								Logger.Debug("ShowPopup<T> Finished: {0} (PopupClosed)", transformation[t.Result]);
+							}
+							else
+							{
+								resultHandle.SetResult(default(T));
+							}
 						}
-						else
+						catch (Exception ex)
 						{
-							resultHandle.SetResult(default(T));
+							resultHandle.TrySetException(ex);
 						}
 
-						// Runs after every modal closes, including the progress popup itself, so a
-						// still-stored info popup reappears until CloseInfoPopup clears the keys.
-						RestoreProgressPopup();
+						// Runs after every other modal closes, so a still-stored info popup comes
+						// back until CloseInfoPopup clears the keys; a progress popup closing is
+						// never followed by its own restore.
+						if (!(popup is ProgressPopup))
+						{
+							RestoreProgressPopup();
+						}
 					});
 			});
 			Logger.Debug("ShowPopup<T> Return Handle");

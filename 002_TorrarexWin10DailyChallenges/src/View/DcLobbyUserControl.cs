@@ -4,8 +4,8 @@
  * must run first, since it takes the view model from DataContext and registers the sounds.
  * InitializeFue must run next, because it builds WinFlow, which builds its command tree for each
  * run, and then starts the chain of first-time help popups. Once every tile's Loaded event has
- * fired, WinFlow starts, at most once for each WinAnimationInfo. Tab and calendar clicks and unloading skip the running
- * flow, and unloading also skips and saves the help-popup flow.
+ * fired, WinFlow starts, at most once for each WinAnimationInfo. Tab and calendar clicks and
+ * unloading skip the running flow, and unloading also skips and saves the help-popup flow.
  */
 using System;
 using System.Collections.Generic;
@@ -645,7 +645,6 @@ namespace Torrarex.Win10.DailyChallenges.View
         private void OnPrizeHistoryClick(object sender, RoutedEventArgs e)
         {
             WinFlow?.Skip(SkipReason.DCPageUnloaded);
-            ProgressBar.Value += 100;
         }
 
         /// <summary>

@@ -136,10 +136,22 @@ namespace Torrarex.Win10.DailyChallenges.View
             PerfectPanel.Measure(new Windows.Foundation.Size(double.MaxValue, double.MaxValue));
             EndPerfectAnimTextSize.Value = PerfectPanel.DesiredSize.Width;
 
+            // Only the pairs of states that have a transition play a storyboard that reports the
+            // finish; for any other change the finish is reported here, so the win flow does not
+            // wait for it forever. The view model reports it for a change to the same state.
+            var group = VisualStateManager.GetVisualStateGroups((FrameworkElement)Content).FirstOrDefault();
+            var fromState = group?.CurrentState?.Name;
+            var hasTransition = group != null && group.Transitions.Any(transition => transition.From == fromState && transition.To == state.ToString());
+
             // The enum name must match a VisualState name in the XAML. With Animate.No the state
             // is set at once.
             VisualStateManager.GoToState(this, state.ToString(), animate == Animate.Yes);
             ChangeWidthByState(state);
+
+            if (animate == Animate.Yes && fromState != state.ToString() && !hasTransition)
+            {
+                ViewModel.OnAnimationFinish();
+            }
         }
 
         private void OnAnimationFinish(object sender, object o)

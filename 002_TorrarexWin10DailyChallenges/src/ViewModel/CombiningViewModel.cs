@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Mvvm.Commands;
@@ -110,10 +111,11 @@ namespace Torrarex.Win10.DailyChallenges.ViewModel
             // The localized text must contain "[SCORE]"; without it every price string is the bare
             // text with no number.
             string achieveText = CoreLocalizationManager.Instance.GetLocalizedString("AchieveText");
-            // Expects at least four badges in bronze, silver, gold, diamond order; fewer throws
-            // ArgumentOutOfRangeException, and a null settings object or list throws
-            // NullReferenceException.
-            List<Badge> badges = this._dailyChallengeManager.MonthChallengeSettings.Badges;
+            // Takes the badges by key in bronze, silver, gold, diamond order, whatever order the
+            // settings list them in; the optional diamond badge, when the month has none, counts
+            // as needing 0. A null settings object or list throws NullReferenceException.
+            List<Badge> badges = BadgeTypeInfo.Info.Select(type => this._dailyChallengeManager.MonthChallengeSettings.Badges
+                .FirstOrDefault(badge => badge.Key.Equals(type.Key, StringComparison.OrdinalIgnoreCase)) ?? new Badge()).ToList();
 
             // With an AchieveText of "Achieve [SCORE]" and 50 coins needed this gives "Achieve
             // 50"; the number follows the current culture's format.

@@ -848,7 +848,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 
 
         private static readonly DependencyProperty ImageSrcProperty = DependencyProperty.Register( "ImageSrc",
-                                                                                                   typeof (ImageSource),
+                                                                                                   typeof (string),
                                                                                                    typeof (ArkPopUp),
                                                                                                    new PropertyMetadata
                                                                                                        ( DependencyProperty
@@ -856,12 +856,12 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
                                                                                                          ImageSrcChangeCallback ) );
 
         private static readonly DependencyProperty HeaderImageSrcProperty =
-            DependencyProperty.Register( "HeaderImageSrc", typeof (ImageSource), typeof (ArkPopUp),
+            DependencyProperty.Register( "HeaderImageSrc", typeof (string), typeof (ArkPopUp),
                                          new PropertyMetadata( DependencyProperty.UnsetValue,
                                                                HeaderImageSrcChangeCallback ) );
 
         private static readonly DependencyProperty LeftImageSrcProperty =
-            DependencyProperty.Register( "LeftImageSrc", typeof (ImageSource), typeof (ArkPopUp),
+            DependencyProperty.Register( "LeftImageSrc", typeof (string), typeof (ArkPopUp),
                                          new PropertyMetadata( DependencyProperty.UnsetValue,
                                                                LeftImageSrcChangeCallback ) );
 

@@ -1,7 +1,8 @@
 /*
- * The view of the debug console, over the DebugConsoleViewModel that its XAML declares as
- * DataContext.
+ * The view of the debug console, over a DebugConsoleViewModel set as DataContext here (the toolkit's
+ * XAML metadata does not list that Core type).
  */
+using Torrarex.Win10.Core.DebugConsole;
 using Windows.UI.Xaml.Controls;
 
 namespace Torrarex.Win10.Xaml.Toolkit.Controls
@@ -11,6 +12,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         public DebugConsole()
         {
             InitializeComponent();
+            DataContext = new DebugConsoleViewModel();
         }
     }
 }

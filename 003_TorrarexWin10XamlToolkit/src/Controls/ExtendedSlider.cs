@@ -11,14 +11,12 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 
 		public ExtendedSlider()
 		{
-			_pointerHandler = OnPointerReleased;
 			Loaded += ExtendedSliderLoaded;
 			Unloaded += ExtendedSliderUnloaded;
 		}
 
 		/// <summary>
-		/// Clears the handler field, so a later Loaded passes null to AddHandler unless the field
-		/// is set again.
+		/// Clears the handler field; the next Loaded sets it again.
 		/// </summary>
 		private void ExtendedSliderUnloaded(object sender, RoutedEventArgs e)
 		{
@@ -30,6 +28,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 		{
 			// handledEventsToo is true because Slider marks pointer release as handled during a
 			// drag.
+			_pointerHandler = OnPointerReleased;
 			AddHandler(Slider.PointerReleasedEvent, _pointerHandler, true);
 		}
 

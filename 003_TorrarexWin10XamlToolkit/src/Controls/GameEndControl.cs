@@ -48,9 +48,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 		private void InitializeButtons()
 		{
 			var panel = (Panel)GetTemplateChild("ButtonsPanel");
-			// Needs both the template panel and Commands; without either one no buttons are added,
-			// and Buttons must not be null at that point.
-			if (panel == null || Commands == null) return;
+			// Needs both the template panel and Buttons; without either one no buttons are added.
+			if (panel == null || Buttons == null) return;
 
 			foreach (var button in Buttons)
 			{

@@ -209,10 +209,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         {
             get
             {
-                // ReadLocalValue returns DependencyProperty.UnsetValue rather than null when no
-                // local value exists, so this condition normally holds and Scale, possibly NaN, is
-                // returned.
-                if (!Equals(double.NaN, GetValue(ScaleProperty)) || ReadLocalValue(ScaleProperty) != null)
+                // A Scale that is not NaN or is set locally wins; the NaN default falls back to
+                // DefaultScale.
+                if (!Equals(double.NaN, GetValue(ScaleProperty)) || ReadLocalValue(ScaleProperty) != DependencyProperty.UnsetValue)
                 {
                     return Scale;
                 }

@@ -203,8 +203,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
                                 this.ItemTemplateSelector;
                             if (dataTemplateSelector == null)
                             {
-                                // With neither template nor selector the presenter stays empty.
-                                return;
+                                // With neither template nor selector the presenter stays empty,
+                                // and the later children are still moved on.
+                                continue;
                             }
 
                             // A selector returning null makes LoadContent throw.

@@ -14,7 +14,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
 
         private void InitTypeTables()
         {
-            _typeNameTable = new String[76];
+            _typeNameTable = new String[77];
             _typeNameTable[0] = "Torrarex.Win10.Xaml.Toolkit.Controls.ImageButton";
             _typeNameTable[1] = "Windows.UI.Xaml.Controls.Button";
             _typeNameTable[2] = "Windows.UI.Xaml.Controls.ContentControl";
@@ -91,8 +91,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
             _typeNameTable[73] = "Torrarex.Win10.Xaml.Toolkit.Controls.ArkPopUpCheckBox";
             _typeNameTable[74] = "Windows.UI.Xaml.Controls.CheckBox";
             _typeNameTable[75] = "Torrarex.Win10.Xaml.Toolkit.Controls.DailyChallengeHUDItem";
+            _typeNameTable[76] = "Torrarex.Win10.Xaml.Toolkit.Controls.PreloaderAnimation";
 
-            _typeTable = new Type[76];
+            _typeTable = new Type[77];
             _typeTable[0] = typeof(global::Torrarex.Win10.Xaml.Toolkit.Controls.ImageButton);
             _typeTable[1] = typeof(global::Windows.UI.Xaml.Controls.Button);
             _typeTable[2] = typeof(global::Windows.UI.Xaml.Controls.ContentControl);
@@ -168,6 +169,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
             _typeTable[73] = typeof(global::Torrarex.Win10.Xaml.Toolkit.Controls.ArkPopUpCheckBox);
             _typeTable[74] = typeof(global::Windows.UI.Xaml.Controls.CheckBox);
             _typeTable[75] = typeof(global::Torrarex.Win10.Xaml.Toolkit.Controls.DailyChallengeHUDItem);
+            _typeTable[76] = typeof(global::Torrarex.Win10.Xaml.Toolkit.Controls.PreloaderAnimation);
         }
 
         private Int32 LookupTypeIndexByName(String typeName)
@@ -267,6 +269,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
         private Object Activate_73_ArkPopUpCheckBox() { return new global::Torrarex.Win10.Xaml.Toolkit.Controls.ArkPopUpCheckBox(); }
 
         private Object Activate_75_DailyChallengeHUDItem() { return new global::Torrarex.Win10.Xaml.Toolkit.Controls.DailyChallengeHUDItem(); }
+        private Object Activate_76_PreloaderAnimation() { return new global::Torrarex.Win10.Xaml.Toolkit.Controls.PreloaderAnimation(); }
 
         private void MapAdd_55_IDictionary(Object instance, Object key, Object item)
         {
@@ -1224,6 +1227,16 @@ namespace Torrarex.Win10.Xaml.Toolkit.Torrarex_Win10_Xaml_Toolkit_XamlTypeInfo
                         userType.Activator = Activate_75_DailyChallengeHUDItem;
                         userType.AddMemberName("ItemTitle");
                         userType.AddMemberName("ItemValue");
+                        userType.SetIsLocalType();
+                        xamlType = userType;
+                    }
+                    break;
+
+                case 76:
+                    {
+                        XamlUserType userType;
+                        userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        userType.Activator = Activate_76_PreloaderAnimation;
                         userType.SetIsLocalType();
                         xamlType = userType;
                     }

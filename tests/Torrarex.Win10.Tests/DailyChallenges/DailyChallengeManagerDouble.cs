@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Torrarex.Win10.DailyChallenges;
 using Torrarex.Win10.DailyChallenges.Logic;
@@ -13,22 +14,27 @@ using Torrarex.Win10.DailyChallenges.Service;
 namespace Torrarex.Win10.Tests.DailyChallenges
 {
     /// <summary>
-    /// Test double of the manager that the library's caller hands in: it serves one stored month
-    /// of progress for the month of the last Load and none for any other month.
+    /// Test double of the manager that the library's caller hands in: it serves the stored month
+    /// of the last Load (none for a month not stored; before any Load the first stored month) and
+    /// records what the library asks of it.
     /// </summary>
     internal class DailyChallengeManagerDouble : IDailyChallengeManager
     {
-        private DateTime _loadedDate;
+        private DateTime? _loadedDate;
 
-        public UserMonthProgress StoredMonth { get; set; }
+        public List<UserMonthProgress> StoredMonths { get; } = new List<UserMonthProgress>();
+
+        public UserMonthProgress StoredMonth
+        {
+            set { StoredMonths.Add(value); }
+        }
 
         public UserMonthProgress UserMonthProgress
         {
             get
             {
-                return StoredMonth != null && StoredMonth.Date.Year == _loadedDate.Year && StoredMonth.Date.Month == _loadedDate.Month
-                    ? StoredMonth
-                    : null;
+                return StoredMonths.FirstOrDefault(month => _loadedDate == null ||
+                    month.Date.Year == _loadedDate.Value.Year && month.Date.Month == _loadedDate.Value.Month);
             }
         }
 
@@ -41,6 +47,26 @@ namespace Torrarex.Win10.Tests.DailyChallenges
         public Task LoadMonthProgress(DateTime currentDate)
         {
             return Task.CompletedTask;
+        }
+
+        public UserDailyProgress GetUserDailyProgress(DateTime date)
+        {
+            return UserMonthProgress?.DailyProgress.FirstOrDefault(day => day.UniversalDate == date.Date);
+        }
+
+        public string ActivatedKey { get; private set; }
+
+        public Task ActivateChallenge(string key)
+        {
+            ActivatedKey = key;
+            return Task.CompletedTask;
+        }
+
+        public void GoMainPage() => throw new NotSupportedException();
+
+        public void RaiseUserMonthProgressSaved(UserMonthProgress progress)
+        {
+            UserMonthProgressSaved?.Invoke(this, new SaveUserMonthProgressEventArgs { Date = progress.Date, Progress = progress });
         }
 
         public SetupDataSource SetupDataSource { get; set; }
@@ -67,11 +93,8 @@ namespace Torrarex.Win10.Tests.DailyChallenges
         public event EventHandler<SaveUserMonthProgressEventArgs> UserMonthProgressSaved;
 
         public void SetDailyChallengeSettingsByDate(DateTime date) => throw new NotSupportedException();
-        public Task ActivateChallenge(string key) => throw new NotSupportedException();
         public Task UpdateMonthProgress() => throw new NotSupportedException();
         public UserDailyProgress GetUserDailyProgress() => throw new NotSupportedException();
-        public UserDailyProgress GetUserDailyProgress(DateTime date) => throw new NotSupportedException();
         public int GetDailyChallengesCountByDate(DateTime date) => throw new NotSupportedException();
-        public void GoMainPage() => throw new NotSupportedException();
     }
 }

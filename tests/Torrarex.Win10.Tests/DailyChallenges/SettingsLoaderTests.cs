@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Torrarex.Win10.Core.Errors;
@@ -8,6 +9,7 @@ using Torrarex.Win10.DailyChallenges.Model;
 using Torrarex.Win10.DailyChallenges.Model.SettingData;
 using Torrarex.Win10.DailyChallenges.Service;
 using Torrarex.Win10.Utils.CoreError;
+using Torrarex.Win10.Utils.Helper;
 using Xunit;
 
 namespace Torrarex.Win10.Tests.DailyChallenges
@@ -85,6 +87,33 @@ namespace Torrarex.Win10.Tests.DailyChallenges
             Assert.Null(result.Item1);
             Assert.Equal(message, result.Item2.Message);
             Assert.Equal(CoreError.InvalidGlobalContent, result.Item2.ErrorCode);
+        }
+
+        [Theory]
+        [InlineData("{\"DiamondBadge\":{\"Key\":\"diamond\",\"CoinsNeeded\":400},\"Badges\":[{\"Key\":\"bronze\",\"CoinsNeeded\":100}]}")]
+        [InlineData("{\"Badges\":[{\"Key\":\"bronze\",\"CoinsNeeded\":100}],\"DiamondBadge\":{\"Key\":\"diamond\",\"CoinsNeeded\":400}}")]
+        public void Settings_TakeTheDiamondBadgeIntoBadgesWhicheverComesFirstInTheFile(string json)
+        {
+            var settings = SerializationHelper.Deserialize<MonthChallengeSettings>(json);
+
+            Assert.Equal(new[] { "bronze", "diamond" }, settings.Badges.Select(badge => badge.Key));
+        }
+
+        [Fact]
+        public async Task ChallengesLoader_LoadsTheMonthsListAndRejectsAFileWithoutOne()
+        {
+            var storage = new GlobalStorageDouble { Data = new MonthChallenges { DailyChallenges = new List<DailyChallengeSettings>() } };
+            var exceptionHelper = new CoreExceptionHelper(null, "Game");
+            var loader = new ChallengesLoader(storage, exceptionHelper,
+                new ErrorService(new DailyChallengeManagerDouble(), null, exceptionHelper));
+            CoreException error = null;
+
+            Assert.NotNull(await loader.LoadAndValidateAsync(new DateTime(2024, 3, 14), true, exception => error = exception));
+            Assert.Equal("104/1010324/MonthChallenges0324.js", storage.Request);
+
+            storage.Data = new MonthChallenges();
+            Assert.Null(await loader.LoadAndValidateAsync(new DateTime(2024, 3, 14), true, exception => error = exception));
+            Assert.Equal("Challenges are missing", error.Message);
         }
     }
 }

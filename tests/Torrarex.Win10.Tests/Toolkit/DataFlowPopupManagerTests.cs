@@ -57,6 +57,20 @@ namespace Torrarex.Win10.Tests.Toolkit
         }
 
         /// <summary>
+        /// A dialog closed without a button (Close gives no reason) faults the task, so the flow
+        /// point takes its error branch instead of waiting for ever.
+        /// </summary>
+        [Fact]
+        public async Task ShowPopup_CloseWithoutMappedReasonFaultsTheTask()
+        {
+            var map = new Dictionary<string, ConfirmationPopupResult> { { "ConfirmationResult.Continue", ConfirmationPopupResult.Yes } };
+
+            var showing = new Manager(new PopupServiceDouble(null)).Show(map);
+
+            await Assert.ThrowsAnyAsync<ArgumentException>(() => showing.WaitAsync(TimeSpan.FromSeconds(5)));
+        }
+
+        /// <summary>
         /// Closes every modal dialog at once with the given reason.
         /// </summary>
         private class PopupServiceDouble : IPopupService

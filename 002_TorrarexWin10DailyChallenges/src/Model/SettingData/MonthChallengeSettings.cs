@@ -5,8 +5,8 @@ using System.Runtime.Serialization;
 namespace Torrarex.Win10.DailyChallenges.Model.SettingData
 {
     /// <summary>
-    /// The setter adds the badge to Badges, so Badges must be set first or it throws on null. Each
-    /// set appends again.
+    /// The setter adds the badge to Badges; each set appends again. When the reader sets
+    /// DiamondBadge before Badges, the badge joins Badges once reading is done.
     /// </summary>
     [DataContract]
     public class MonthChallengeSettings
@@ -26,9 +26,16 @@ namespace Torrarex.Win10.DailyChallenges.Model.SettingData
             set
             {
                 _diamondBadge = value;
-                if (value != null)
+                if (value != null && Badges != null)
                     Badges.Add(_diamondBadge);
             }
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            if (_diamondBadge != null && Badges != null && !Badges.Contains(_diamondBadge))
+                Badges.Add(_diamondBadge);
         }
 
     }

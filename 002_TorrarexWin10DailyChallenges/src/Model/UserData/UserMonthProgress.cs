@@ -46,8 +46,9 @@ namespace Torrarex.Win10.DailyChallenges.Model.UserData
 
         public bool IsAllChallengesComplite
         {
-            // Compares counts only, so any month with days not yet played is not complete.
-            get { return CompletedChallengesCount == TotalChallengesCount; }
+            // Compares counts only, so any month with days not yet played is not complete; a
+            // month with no day played yet is not complete either.
+            get { return DailyProgress.Any() && CompletedChallengesCount == TotalChallengesCount; }
         }
 
         [DataMember]

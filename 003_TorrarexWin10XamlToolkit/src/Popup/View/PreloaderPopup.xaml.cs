@@ -65,6 +65,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
             this.FlowDirection = LocalizationManagerBase.IsRightToLeft ? 
                 FlowDirection.RightToLeft : FlowDirection.LeftToRight;    
             InitializeComponent();
+            // The default style raises no change, so it is handed to the indicator here.
+            BusyIndicator.AnimationStyle = AnimationStyle;
         }
 
         static PreloaderPopup()

@@ -239,6 +239,6 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.ViewModel
             return true;
         }
 
-        public Action NavigateBackCallback { get; set; }
+        public Action NavigateBackCallback { get { return NavigateBackCommand; } set { NavigateBackCommand = value; } }
     }
 }

@@ -17,8 +17,10 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
             var dcManager = References.DailyChallengeContext.DailyChallengeManager;
             bool state;
             // Applies only when the active challenge is marked as just completed and every
-            // challenge of the day is done; a missing key counts as not completed.
-            return dcManager.IsJustCompleted.TryGetValue(dcManager.UserActiveDailyChallenge.Key, out state) && state && dcManager.UserDailyProgress.IsAllChallengesCompleted;
+            // challenge of the day is done; a missing key, or no active challenge (the lobby
+            // opened without a win), counts as not completed.
+            return dcManager.UserActiveDailyChallenge != null &&
+                   dcManager.IsJustCompleted.TryGetValue(dcManager.UserActiveDailyChallenge.Key, out state) && state && dcManager.UserDailyProgress.IsAllChallengesCompleted;
         }
 
         protected override async Task PerformImpl()

@@ -18,7 +18,8 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
             if (WasPerfermed)
                 return false;
             WasPerfermed = false;
-            bool isPerfect = References.DailyChallengeContext.DailyChallengeManager.UserMonthProgress.IsAllChallengesComplite;
+            // Without month progress (nothing played yet) the month is not perfect.
+            bool isPerfect = References.DailyChallengeContext.DailyChallengeManager.UserMonthProgress?.IsAllChallengesComplite == true;
             bool isCompleteNow = References.DailyChallengeContext.DailyChallengeManager.IsComleteDcNow;
             // Needs a perfect month that was completed by this challenge, not one from an earlier
             // day.

@@ -14,8 +14,8 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
         public override bool CanPerform()
         {
             // Runs when the month's diamond badge is earned without a perfect month, or when the
-            // perfect month is completed now.
-            return IsPostDiamond() || IsPerfect();
+            // perfect month is completed now; without month progress neither can hold.
+            return References.DailyChallengeContext.DailyChallengeManager.UserMonthProgress != null && (IsPostDiamond() || IsPerfect());
         }
 
         protected override async Task PerformImpl()

@@ -104,7 +104,7 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
 
         private void InitTypeTables()
         {
-            _typeNameTable = new string[79];
+            _typeNameTable = new string[88];
             _typeNameTable[0] = "Torrarex.Win10.DailyChallenges.Animations.ChallengeCompletedRibbon";
             _typeNameTable[1] = "Windows.UI.Xaml.Controls.UserControl";
             _typeNameTable[2] = "Torrarex.Win10.Xaml.Toolkit.Controls.SpriteAnimator";
@@ -184,8 +184,17 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             _typeNameTable[76] = "Torrarex.Win10.DailyChallenges.View.Popup.FuePopup";
             _typeNameTable[77] = "Torrarex.Win10.DailyChallenges.View.Popup.PointReceivePopup";
             _typeNameTable[78] = "Torrarex.Win10.DailyChallenges.Animations.AnimatedRibbon";
+            _typeNameTable[79] = "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup";
+            _typeNameTable[80] = "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup";
+            _typeNameTable[81] = "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel";
+            _typeNameTable[82] = "Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel";
+            _typeNameTable[83] = "System.Collections.ObjectModel.ObservableCollection`1<Torrarex.Win10.Core.Mvvm.TileDataItem>";
+            _typeNameTable[84] = "System.Collections.ObjectModel.Collection`1<Torrarex.Win10.Core.Mvvm.TileDataItem>";
+            _typeNameTable[85] = "Torrarex.Win10.Core.Mvvm.TileDataItem";
+            _typeNameTable[86] = "System.Collections.Generic.Dictionary`2<String, Object>";
+            _typeNameTable[87] = "Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel";
 
-            _typeTable = new global::System.Type[79];
+            _typeTable = new global::System.Type[88];
             _typeTable[0] = typeof( global::Torrarex.Win10.DailyChallenges.Animations.ChallengeCompletedRibbon);
             _typeTable[1] = typeof( global::Windows.UI.Xaml.Controls.UserControl);
             _typeTable[2] = typeof( global::Torrarex.Win10.Xaml.Toolkit.Controls.SpriteAnimator);
@@ -265,6 +274,15 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             _typeTable[76] = typeof( global::Torrarex.Win10.DailyChallenges.View.Popup.FuePopup);
             _typeTable[77] = typeof( global::Torrarex.Win10.DailyChallenges.View.Popup.PointReceivePopup);
             _typeTable[78] = typeof( global::Torrarex.Win10.DailyChallenges.Animations.AnimatedRibbon);
+            _typeTable[79] = typeof( global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup);
+            _typeTable[80] = typeof( global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup);
+            _typeTable[81] = typeof( global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel);
+            _typeTable[82] = typeof( global::Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel);
+            _typeTable[83] = typeof( global::System.Collections.ObjectModel.ObservableCollection<global::Torrarex.Win10.Core.Mvvm.TileDataItem>);
+            _typeTable[84] = typeof( global::System.Collections.ObjectModel.Collection<global::Torrarex.Win10.Core.Mvvm.TileDataItem>);
+            _typeTable[85] = typeof( global::Torrarex.Win10.Core.Mvvm.TileDataItem);
+            _typeTable[86] = typeof( global::System.Collections.Generic.Dictionary<global::System.String, global::System.Object>);
+            _typeTable[87] = typeof( global::Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel);
 
         }
         
@@ -445,11 +463,48 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             return new global::Torrarex.Win10.DailyChallenges.Animations.AnimatedRibbon();
         }
 
+        private object Activate_79_EarnedCoinsPopup() 
+        {
+            return new global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup();
+        }
+
+        private object Activate_84_Collection() 
+        {
+            return new global::System.Collections.ObjectModel.Collection<global::Torrarex.Win10.Core.Mvvm.TileDataItem>();
+        }
+
+        private object Activate_87_PerfectRibbonViewModel() 
+        {
+            return new global::Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel();
+        }
+
         private void VectorAdd_17_BehaviorCollection(object instance, object item)
         {
             global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.DependencyObject> collection = (global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.DependencyObject>)instance;
             global::Windows.UI.Xaml.DependencyObject vectorItem = (global::Windows.UI.Xaml.DependencyObject)item;
             collection.Add(vectorItem);
+        }
+
+        private void VectorAdd_83_ObservableCollection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Torrarex.Win10.Core.Mvvm.TileDataItem> collection = (global::System.Collections.Generic.ICollection<global::Torrarex.Win10.Core.Mvvm.TileDataItem>)instance;
+            global::Torrarex.Win10.Core.Mvvm.TileDataItem vectorItem = (global::Torrarex.Win10.Core.Mvvm.TileDataItem)item;
+            collection.Add(vectorItem);
+        }
+
+        private void VectorAdd_84_Collection(object instance, object item)
+        {
+            global::System.Collections.Generic.ICollection<global::Torrarex.Win10.Core.Mvvm.TileDataItem> collection = (global::System.Collections.Generic.ICollection<global::Torrarex.Win10.Core.Mvvm.TileDataItem>)instance;
+            global::Torrarex.Win10.Core.Mvvm.TileDataItem vectorItem = (global::Torrarex.Win10.Core.Mvvm.TileDataItem)item;
+            collection.Add(vectorItem);
+        }
+
+        private void MapAdd_86_Dictionary(object instance, object key, object item)
+        {
+            global::System.Collections.Generic.IDictionary<global::System.String, global::System.Object> collection = (global::System.Collections.Generic.IDictionary<global::System.String, global::System.Object>)instance;
+            global::System.String newKey = (global::System.String)key;
+            global::System.Object newItem = (global::System.Object)item;
+            collection.Add(newKey, newItem);
         }
     }
 }
@@ -1061,6 +1116,74 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
                 userType.AddMemberName("BonusCoinsText");
                 userType.AddMemberName("RectangleWidth");
                 userType.AddMemberName("RectangleHeight");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 79:   //  Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.ViewModelBase"));
+                userType.Activator = Activate_79_EarnedCoinsPopup;
+                userType.AddMemberName("Header");
+                userType.AddMemberName("HeaderCoins");
+                userType.AddMemberName("ContentImage");
+                userType.AddMemberName("Description");
+                userType.AddMemberName("CloseContent");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 80:   //  Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.ViewModelBase"));
+                userType.AddMemberName("BonusCoins");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 81:   //  Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.DailyChallenges.View.Popup.PrimalPopup"));
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 82:   //  Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.ViewModelBase"));
+                userType.AddMemberName("TileItems");
+                userType.AddMemberName("CalendarItems");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 83:   //  System.Collections.ObjectModel.ObservableCollection`1<Torrarex.Win10.Core.Mvvm.TileDataItem>
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Torrarex.Win10.Core.Mvvm.TileDataItem>"));
+                userType.CollectionAdd = VectorAdd_83_ObservableCollection;
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 84:   //  System.Collections.ObjectModel.Collection`1<Torrarex.Win10.Core.Mvvm.TileDataItem>
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.Activator = Activate_84_Collection;
+                userType.CollectionAdd = VectorAdd_84_Collection;
+                xamlType = userType;
+                break;
+
+            case 85:   //  Torrarex.Win10.Core.Mvvm.TileDataItem
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("Properties");
+                xamlType = userType;
+                break;
+
+            case 86:   //  System.Collections.Generic.Dictionary`2<String, Object>
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.DictionaryAdd = MapAdd_86_Dictionary;
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 87:   //  Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel
+                userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.ViewModelBase"));
+                userType.Activator = Activate_87_PerfectRibbonViewModel;
+                userType.AddMemberName("ChallengesRemain");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -2769,6 +2892,86 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             var that = (global::Torrarex.Win10.DailyChallenges.Animations.AnimatedRibbon)instance;
             that.RectangleHeight = (global::System.Double)Value;
         }
+        private object get_169_EarnedCoinsPopup_Header(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            return that.Header;
+        }
+        private void set_169_EarnedCoinsPopup_Header(object instance, object Value)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            that.Header = (global::System.String)Value;
+        }
+        private object get_170_EarnedCoinsPopup_HeaderCoins(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            return that.HeaderCoins;
+        }
+        private void set_170_EarnedCoinsPopup_HeaderCoins(object instance, object Value)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            that.HeaderCoins = (global::System.String)Value;
+        }
+        private object get_171_EarnedCoinsPopup_ContentImage(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            return that.ContentImage;
+        }
+        private void set_171_EarnedCoinsPopup_ContentImage(object instance, object Value)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            that.ContentImage = (global::System.String)Value;
+        }
+        private object get_172_EarnedCoinsPopup_Description(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            return that.Description;
+        }
+        private void set_172_EarnedCoinsPopup_Description(object instance, object Value)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            that.Description = (global::System.String)Value;
+        }
+        private object get_173_EarnedCoinsPopup_CloseContent(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            return that.CloseContent;
+        }
+        private void set_173_EarnedCoinsPopup_CloseContent(object instance, object Value)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup)instance;
+            that.CloseContent = (global::System.String)Value;
+        }
+        private object get_174_EarnedBonusPopup_BonusCoins(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup)instance;
+            return that.BonusCoins;
+        }
+        private object get_175_DcLobbyControlViewModel_TileItems(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel)instance;
+            return that.TileItems;
+        }
+        private object get_176_DcLobbyControlViewModel_CalendarItems(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel)instance;
+            return that.CalendarItems;
+        }
+        private object get_177_TileDataItem_Properties(object instance)
+        {
+            var that = (global::Torrarex.Win10.Core.Mvvm.TileDataItem)instance;
+            return that.Properties;
+        }
+        private object get_178_PerfectRibbonViewModel_ChallengesRemain(object instance)
+        {
+            var that = (global::Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel)instance;
+            return that.ChallengesRemain;
+        }
+        private void set_178_PerfectRibbonViewModel_ChallengesRemain(object instance, object Value)
+        {
+            var that = (global::Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel)instance;
+            that.ChallengesRemain = (global::System.Int32)Value;
+        }
 
         private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
         {
@@ -3862,6 +4065,66 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_168_AnimatedRibbon_RectangleHeight;
                 xamlMember.Setter = set_168_AnimatedRibbon_RectangleHeight;
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup.Header":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "Header", "String");
+                xamlMember.Getter = get_169_EarnedCoinsPopup_Header;
+                xamlMember.Setter = set_169_EarnedCoinsPopup_Header;
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup.HeaderCoins":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "HeaderCoins", "String");
+                xamlMember.Getter = get_170_EarnedCoinsPopup_HeaderCoins;
+                xamlMember.Setter = set_170_EarnedCoinsPopup_HeaderCoins;
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup.ContentImage":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "ContentImage", "String");
+                xamlMember.Getter = get_171_EarnedCoinsPopup_ContentImage;
+                xamlMember.Setter = set_171_EarnedCoinsPopup_ContentImage;
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup.Description":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "Description", "String");
+                xamlMember.Getter = get_172_EarnedCoinsPopup_Description;
+                xamlMember.Setter = set_172_EarnedCoinsPopup_Description;
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup.CloseContent":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedCoinsPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "CloseContent", "String");
+                xamlMember.Getter = get_173_EarnedCoinsPopup_CloseContent;
+                xamlMember.Setter = set_173_EarnedCoinsPopup_CloseContent;
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup.BonusCoins":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "BonusCoins", "Int32");
+                xamlMember.Getter = get_174_EarnedBonusPopup_BonusCoins;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel.TileItems":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "TileItems", "System.Collections.ObjectModel.ObservableCollection`1<Torrarex.Win10.Core.Mvvm.TileDataItem>");
+                xamlMember.Getter = get_175_DcLobbyControlViewModel_TileItems;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel.CalendarItems":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.DcLobbyControlViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "CalendarItems", "System.Collections.ObjectModel.ObservableCollection`1<Torrarex.Win10.Core.Mvvm.TileDataItem>");
+                xamlMember.Getter = get_176_DcLobbyControlViewModel_CalendarItems;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.Core.Mvvm.TileDataItem.Properties":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.TileDataItem");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "Properties", "System.Collections.Generic.Dictionary`2<String, Object>");
+                xamlMember.Getter = get_177_TileDataItem_Properties;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel.ChallengesRemain":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "ChallengesRemain", "Int32");
+                xamlMember.Getter = get_178_PerfectRibbonViewModel_ChallengesRemain;
+                xamlMember.Setter = set_178_PerfectRibbonViewModel_ChallengesRemain;
                 break;
             }
             return xamlMember;

@@ -68,9 +68,9 @@ namespace Torrarex.Win10.DailyChallenges.View
         public static readonly DependencyProperty TextButtonProperty = DependencyProperty.Register(
              "TextButton", typeof(string), typeof(TabButtonControl), new PropertyMetadata(DependencyProperty.UnsetValue));
         public static readonly DependencyProperty TabWidthProperty = DependencyProperty.Register(
-             "TabWidth", typeof(double), typeof(TabButtonControl), new PropertyMetadata(DependencyProperty.UnsetValue));
+             "TabWidth", typeof(double), typeof(TabButtonControl), new PropertyMetadata(double.NaN));
         public static readonly DependencyProperty TabHeightProperty = DependencyProperty.Register(
-             "TabHeight", typeof(double), typeof(TabButtonControl), new PropertyMetadata(DependencyProperty.UnsetValue));
+             "TabHeight", typeof(double), typeof(TabButtonControl), new PropertyMetadata(double.NaN));
         /// <summary>
         /// ActiveTabHeight and NonActiveTabHeight are read only by Update and copied into
         /// TabHeight. A change to IsActive alone does not alter the height.

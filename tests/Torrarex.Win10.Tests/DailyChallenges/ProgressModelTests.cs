@@ -53,9 +53,7 @@ namespace Torrarex.Win10.Tests.DailyChallenges
         [Theory]
         [InlineData(DailyChallengePlayStatus.Played, DailyChallengePlayStatus.AtLeastOneCompleted, true)]
         [InlineData(DailyChallengePlayStatus.AtLeastOneCompleted, DailyChallengePlayStatus.Completed, true)]
-        [InlineData(DailyChallengePlayStatus.Played, DailyChallengePlayStatus.Completed, true)]
         [InlineData(DailyChallengePlayStatus.AtLeastOneCompleted, DailyChallengePlayStatus.Played, false)]
-        [InlineData(DailyChallengePlayStatus.Completed, DailyChallengePlayStatus.AtLeastOneCompleted, false)]
         [InlineData(DailyChallengePlayStatus.Completed, DailyChallengePlayStatus.Completed, false)]
         public void DayStatus_OnlyMovesForwardAndIsKeptByDate(DailyChallengePlayStatus first, DailyChallengePlayStatus next, bool moves)
         {

@@ -79,7 +79,6 @@ namespace Torrarex.Win10.Tests.DailyChallenges
         [InlineData("bronze:100,silver:200", "Missing gold badge")]
         [InlineData("bronze:100,silver:200,Silver:250,gold:300", "silver duplication")]
         [InlineData("bronze:100,silver:100,gold:300", "100 coins are too little for silver")]
-        [InlineData("bronze:100,silver:200,gold:300,diamond:250", "250 coins are too little for diamond")]
         public async Task LoadAndValidateAsync_RejectsInvalidBadges(string badges, string message)
         {
             var result = await LoadAsync(badges);

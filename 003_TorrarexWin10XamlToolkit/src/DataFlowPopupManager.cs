@@ -123,7 +123,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
 				{
 					MessageBodyText = GetLocalizedString(messageKey),
 					HeaderText = GetLocalizedString(headerKey),
-					OkText = GetLocalizedString("OK"),
+					OkText = GetLocalizedString("Ok"),
 					ImageSource = imagePath,
 					PopUpWidth = width
 				};

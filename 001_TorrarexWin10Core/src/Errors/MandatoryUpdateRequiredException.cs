@@ -1,6 +1,6 @@
 /*
- * Exception carrying the MandatoryUpdateRequired code, with the given message and the base class's
- * ToString left unchanged.
+ * Exception carrying the MandatoryUpdateRequired code; its ToString is the given message, which
+ * is what the player sees.
  */
 using Torrarex.Win10.Utils.CoreError;
 
@@ -13,6 +13,11 @@ namespace Torrarex.Win10.Core.Errors
     {
         public MandatoryUpdateRequiredException(string message) : base(message, CoreError.MandatoryUpdateRequired)
         {
+        }
+
+        public override string ToString()
+        {
+            return Message;
         }
     }
 }

@@ -260,8 +260,8 @@ namespace Torrarex.Win10.DailyChallenges.Statistic
             var dateTime = DateTime.Now.Date;
 
             // currentDay and lastNotCompleted carry over between months, so a walk back can
-            // continue into the next cached month in dictionary order.
-            foreach (var item in _userProgress)
+            // continue into the previous month: cached months are walked newest first.
+            foreach (var item in _userProgress.OrderByDescending(progress => progress.Key))
             {
                 // Months that have no progress are skipped, as in the other calculations.
                 if (item.Value == null)

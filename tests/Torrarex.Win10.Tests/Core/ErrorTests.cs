@@ -119,6 +119,17 @@ namespace Torrarex.Win10.Tests.Core
         }
 
         [Fact]
+        public async Task ExecuteWithRetry_ShowsTheMandatoryUpdateMessageWithoutTheExceptionDump()
+        {
+            var popups = new ErrorPopupFactoryDouble("ConfirmationResult.Cancel");
+            var helper = new CoreExceptionHelper(popups, "Game");
+
+            await helper.ExecuteWithRetry<string>(() => throw new MandatoryUpdateRequiredException("Update required"), ex => "");
+
+            Assert.Equal("Update required", Assert.Single(popups.Shown).Message);
+        }
+
+        [Fact]
         public async Task ExecuteWithRetry_SameErrorAtOnceSharesOnePopupAndCancelGivesDefault()
         {
             var popups = new ErrorPopupFactoryDouble("ConfirmationResult.Cancel") { AnswerAtOnce = false };

@@ -11,19 +11,24 @@ namespace Torrarex.Win10.Tests.DailyChallenges
     public class DcStatisticTests
     {
         [Fact]
-        public async Task CountDaysInRow_WalksBackFromTodayAndStopsCountingCompletionsAtTheFirstMiss()
+        public async Task CountDaysInRow_WalksBackFromTodayIntoThePreviousMonthAndStopsCountingCompletionsAtTheFirstMiss()
         {
             var today = DateTime.Today;
+            var firstOfMonth = new DateTime(today.Year, today.Month, 1);
             var month = DcTestData.Month(today, DcTestData.Progress(DcTestData.Day(today, 0, "a:10"), "a"));
-            month.DaysInfo.UpdateStatus(today, DailyChallengePlayStatus.Completed);
-            month.DaysInfo.UpdateStatus(today.AddDays(-1), DailyChallengePlayStatus.AtLeastOneCompleted);
-            month.DaysInfo.UpdateStatus(today.AddDays(-2), DailyChallengePlayStatus.Played);
-            month.DaysInfo.UpdateStatus(today.AddDays(-3), DailyChallengePlayStatus.Completed);
-            var statistic = new DcStatistic(new DailyChallengeManagerDouble { StoredMonth = month });
+            for (var day = firstOfMonth; day <= today; day = day.AddDays(1))
+                month.DaysInfo.UpdateStatus(day, DailyChallengePlayStatus.Completed);
+            var previous = DcTestData.Month(firstOfMonth.AddMonths(-1));
+            previous.DaysInfo.UpdateStatus(firstOfMonth.AddDays(-1), DailyChallengePlayStatus.AtLeastOneCompleted);
+            previous.DaysInfo.UpdateStatus(firstOfMonth.AddDays(-2), DailyChallengePlayStatus.Played);
+            previous.DaysInfo.UpdateStatus(firstOfMonth.AddDays(-3), DailyChallengePlayStatus.Completed);
+            var manager = new DailyChallengeManagerDouble();
+            manager.StoredMonths.AddRange(new[] { previous, month });
+            var statistic = new DcStatistic(manager);
 
             await statistic.Initialize();
 
-            Assert.Equal(new[] { 2, 4 }, statistic.CountDaysInRow());
+            Assert.Equal(new[] { today.Day + 1, today.Day + 3 }, statistic.CountDaysInRow());
         }
 
         [Fact]

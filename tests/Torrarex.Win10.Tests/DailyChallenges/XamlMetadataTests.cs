@@ -67,7 +67,7 @@ namespace Torrarex.Win10.Tests.DailyChallenges
                     var type = TypeOf(element);
                     if (element.Name.LocalName.Contains('.'))
                         AssertMember(file, type, element.Name.LocalName.Split('.')[1]);
-                    foreach (var attribute in element.Attributes().Where(a => a.Name.Namespace == XNamespace.None))
+                    foreach (var attribute in element.Attributes().Where(a => a.Name.Namespace == XNamespace.None && !a.IsNamespaceDeclaration))
                     {
                         var value = attribute.Value;
                         AssertMember(file, type, attribute.Name.LocalName);
@@ -91,16 +91,25 @@ namespace Torrarex.Win10.Tests.DailyChallenges
             }
         }
 
+        /// <summary>
+        /// On the project's own types a member must exist, as a property listed in the metadata
+        /// or as an event; members that a platform type declares, and attached ones, are the
+        /// platform's.
+        /// </summary>
         private static void AssertMember(string file, IXamlType type, string name)
         {
-            var property = type?.UnderlyingType.GetProperty(name);
-            if (property == null || !property.DeclaringType.Namespace.StartsWith("Torrarex."))
+            if (!IsOwn(type) || name == "" || name.Contains('.') || type.UnderlyingType.GetEvent(name) != null)
+                return;
+            var property = type.UnderlyingType.GetProperty(name);
+            if (property != null && !property.DeclaringType.Namespace.StartsWith("Torrarex."))
                 return;
             var owner = type;
-            while (owner != null && owner.UnderlyingType != property.DeclaringType && owner.GetMember(name) == null)
+            while (IsOwn(owner) && owner.UnderlyingType != property?.DeclaringType && owner.GetMember(name) == null)
                 owner = owner.BaseType;
-            Assert.True(owner?.GetMember(name)?.Type != null, $"{file}: {type.FullName}.{name}");
+            Assert.True(IsOwn(owner) && owner.GetMember(name)?.Type != null, $"{file}: {type.FullName}.{name}");
         }
+
+        private static bool IsOwn(IXamlType type) => type != null && type.UnderlyingType.Namespace.StartsWith("Torrarex.");
 
         private static string Here([CallerFilePath] string path = "") => path;
     }

@@ -27,7 +27,7 @@ namespace Torrarex.Win10.Tests.Toolkit
                 foreach (var element in document.Descendants().Where(e => !e.Name.LocalName.Contains('.')))
                 {
                     var type = Resolve(provider, file, element.Name);
-                    foreach (var attribute in element.Attributes().Where(a => a.Name.Namespace == XNamespace.None))
+                    foreach (var attribute in element.Attributes().Where(a => a.Name.Namespace == XNamespace.None && !a.IsNamespaceDeclaration))
                     {
                         if (attribute.Name.LocalName == "TargetType")
                         {
@@ -51,16 +51,24 @@ namespace Torrarex.Win10.Tests.Toolkit
             }
         }
 
+        /// <summary>
+        /// On the toolkit's own types a member must exist, in the metadata or as an event; members
+        /// that a platform type declares, and attached ones, are the platform's.
+        /// </summary>
         private static void AssertMember(string file, IXamlType type, string name)
         {
-            var property = type?.UnderlyingType.GetProperty(name);
-            if (property == null || !property.DeclaringType.Namespace.StartsWith("Torrarex."))
+            if (!IsOwn(type) || name.Contains('.') || type.UnderlyingType.GetEvent(name) != null)
+                return;
+            var property = type.UnderlyingType.GetProperty(name);
+            if (property != null && !property.DeclaringType.Namespace.StartsWith("Torrarex."))
                 return;
             var owner = type;
-            while (owner != null && owner.GetMember(name) == null)
+            while (IsOwn(owner) && owner.GetMember(name) == null)
                 owner = owner.BaseType;
-            Assert.True(owner != null, $"{file}: {type.FullName}.{name}");
+            Assert.True(IsOwn(owner), $"{file}: {type.FullName}.{name}");
         }
+
+        private static bool IsOwn(IXamlType type) => type != null && type.UnderlyingType.Namespace.StartsWith("Torrarex.");
 
         private static IXamlType Resolve(XamlMetaDataProvider provider, string file, XName name)
         {

@@ -988,6 +988,7 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
                 userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.ViewModelBase"));
                 userType.Activator = Activate_64_EarnedBadgePopup;
                 userType.AddMemberName("BadgeName");
+                userType.AddMemberName("CloseText");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -1007,6 +1008,8 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             case 67:   //  Torrarex.Win10.DailyChallenges.ViewModel.Popup.DayCompletedPopup
                 userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.ViewModelBase"));
                 userType.Activator = Activate_67_DayCompletedPopup;
+                userType.AddMemberName("CloseText");
+                userType.AddMemberName("CalendarText");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -1135,12 +1138,25 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             case 80:   //  Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup
                 userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.Core.Mvvm.ViewModelBase"));
                 userType.AddMemberName("BonusCoins");
+                userType.AddMemberName("CloseText");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
 
             case 81:   //  Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel
                 userType = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Torrarex.Win10.DailyChallenges.View.Popup.PrimalPopup"));
+                userType.AddMemberName("TextBronze");
+                userType.AddMemberName("TextSilver");
+                userType.AddMemberName("TextGold");
+                userType.AddMemberName("TextDiamond");
+                userType.AddMemberName("PriceBronze");
+                userType.AddMemberName("PriceSilver");
+                userType.AddMemberName("PriceGold");
+                userType.AddMemberName("PriceDiamond");
+                userType.AddMemberName("BronzeScore");
+                userType.AddMemberName("SilverScore");
+                userType.AddMemberName("GoldScore");
+                userType.AddMemberName("DiamondScore");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -2972,6 +2988,86 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             var that = (global::Torrarex.DailyChallengeModule.ViewModel.PerfectRibbonViewModel)instance;
             that.ChallengesRemain = (global::System.Int32)Value;
         }
+        private object get_179_DayCompletedPopup_CloseText(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.DayCompletedPopup)instance;
+            return that.CloseText;
+        }
+        private object get_180_DayCompletedPopup_CalendarText(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.DayCompletedPopup)instance;
+            return that.CalendarText;
+        }
+        private object get_181_EarnedBadgePopup_CloseText(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBadgePopup)instance;
+            return that.CloseText;
+        }
+        private object get_182_EarnedBonusPopup_CloseText(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup)instance;
+            return that.CloseText;
+        }
+        private object get_183_CombiningViewModel_TextBronze(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.TextBronze;
+        }
+        private object get_184_CombiningViewModel_TextSilver(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.TextSilver;
+        }
+        private object get_185_CombiningViewModel_TextGold(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.TextGold;
+        }
+        private object get_186_CombiningViewModel_TextDiamond(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.TextDiamond;
+        }
+        private object get_187_CombiningViewModel_PriceBronze(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.PriceBronze;
+        }
+        private object get_188_CombiningViewModel_PriceSilver(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.PriceSilver;
+        }
+        private object get_189_CombiningViewModel_PriceGold(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.PriceGold;
+        }
+        private object get_190_CombiningViewModel_PriceDiamond(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.PriceDiamond;
+        }
+        private object get_191_CombiningViewModel_BronzeScore(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.BronzeScore;
+        }
+        private object get_192_CombiningViewModel_SilverScore(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.SilverScore;
+        }
+        private object get_193_CombiningViewModel_GoldScore(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.GoldScore;
+        }
+        private object get_194_CombiningViewModel_DiamondScore(object instance)
+        {
+            var that = (global::Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel)instance;
+            return that.DiamondScore;
+        }
 
         private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
         {
@@ -4125,6 +4221,102 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
                 xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "ChallengesRemain", "Int32");
                 xamlMember.Getter = get_178_PerfectRibbonViewModel_ChallengesRemain;
                 xamlMember.Setter = set_178_PerfectRibbonViewModel_ChallengesRemain;
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.DayCompletedPopup.CloseText":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.DayCompletedPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "CloseText", "String");
+                xamlMember.Getter = get_179_DayCompletedPopup_CloseText;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.DayCompletedPopup.CalendarText":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.DayCompletedPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "CalendarText", "String");
+                xamlMember.Getter = get_180_DayCompletedPopup_CalendarText;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBadgePopup.CloseText":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBadgePopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "CloseText", "String");
+                xamlMember.Getter = get_181_EarnedBadgePopup_CloseText;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup.CloseText":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.Popup.EarnedBonusPopup");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "CloseText", "String");
+                xamlMember.Getter = get_182_EarnedBonusPopup_CloseText;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.TextBronze":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "TextBronze", "String");
+                xamlMember.Getter = get_183_CombiningViewModel_TextBronze;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.TextSilver":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "TextSilver", "String");
+                xamlMember.Getter = get_184_CombiningViewModel_TextSilver;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.TextGold":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "TextGold", "String");
+                xamlMember.Getter = get_185_CombiningViewModel_TextGold;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.TextDiamond":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "TextDiamond", "String");
+                xamlMember.Getter = get_186_CombiningViewModel_TextDiamond;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.PriceBronze":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "PriceBronze", "String");
+                xamlMember.Getter = get_187_CombiningViewModel_PriceBronze;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.PriceSilver":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "PriceSilver", "String");
+                xamlMember.Getter = get_188_CombiningViewModel_PriceSilver;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.PriceGold":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "PriceGold", "String");
+                xamlMember.Getter = get_189_CombiningViewModel_PriceGold;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.PriceDiamond":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "PriceDiamond", "String");
+                xamlMember.Getter = get_190_CombiningViewModel_PriceDiamond;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.BronzeScore":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "BronzeScore", "String");
+                xamlMember.Getter = get_191_CombiningViewModel_BronzeScore;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.SilverScore":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "SilverScore", "String");
+                xamlMember.Getter = get_192_CombiningViewModel_SilverScore;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.GoldScore":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "GoldScore", "String");
+                xamlMember.Getter = get_193_CombiningViewModel_GoldScore;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel.DiamondScore":
+                userType = (global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Torrarex.Win10.DailyChallenges.ViewModel.CombiningViewModel");
+                xamlMember = new global::Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlTypeInfo.XamlMember(this, "DiamondScore", "String");
+                xamlMember.Getter = get_194_CombiningViewModel_DiamondScore;
+                xamlMember.SetIsReadOnly();
                 break;
             }
             return xamlMember;

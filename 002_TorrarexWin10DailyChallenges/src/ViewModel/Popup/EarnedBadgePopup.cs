@@ -1,3 +1,4 @@
+using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Mvvm;
 
 namespace Torrarex.Win10.DailyChallenges.ViewModel.Popup
@@ -17,6 +18,11 @@ namespace Torrarex.Win10.DailyChallenges.ViewModel.Popup
                 _badgeName = value;
                 RaisePropertyChanged("BadgeName");
             }
+        }
+
+        public string CloseText
+        {
+            get { return CoreLocalizationManager.Instance.GetLocalizedString("CloseText"); }
         }
     }
 }

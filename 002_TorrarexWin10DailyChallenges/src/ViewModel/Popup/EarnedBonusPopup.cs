@@ -1,3 +1,4 @@
+using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Mvvm;
 using Torrarex.Win10.DailyChallenges.Logic;
 
@@ -9,6 +10,11 @@ namespace Torrarex.Win10.DailyChallenges.ViewModel.Popup
     public class EarnedBonusPopup : ViewModelBase
     {
         public int BonusCoins { get; private set; }
+
+        public string CloseText
+        {
+            get { return CoreLocalizationManager.Instance.GetLocalizedString("CloseText"); }
+        }
 
         public EarnedBonusPopup(DailyChallengeContext dailyChallengeContext)
         {

@@ -118,12 +118,21 @@ namespace Torrarex.Win10.Core.Popup
 
         /// <summary>
         /// Looks in the tracked list first and in the queue second; Closing is raised before the
-        /// wrapper is asked to close, and Closed comes later from XamlPopupClosed.
+        /// wrapper is asked to close, and Closed comes later from XamlPopupClosed. A queued
+        /// wrapper was never shown and raises no Closed of its own, so it is closed here at once.
         /// </summary>
         public void Close(PopupBase popup)
         {
-            var element = GetPopupByType(popup) ?? RemoveFromQueue(popup);
-            if (element == null) return;
+            var element = GetPopupByType(popup);
+            if (element == null)
+            {
+                element = RemoveFromQueue(popup);
+                if (element == null) return;
+                element.Element = popup;
+                OnClosing(popup);
+                XamlPopupClosed(element, EventArgs.Empty);
+                return;
+            }
             OnClosing(element.Element);
             element.Closed += XamlPopupClosed;
             element.Close();
@@ -131,13 +140,15 @@ namespace Torrarex.Win10.Core.Popup
 
         /// <summary>
         /// Rebuilds the queue without the first entry for this element, keeping the order of the
-        /// rest. If nothing matches, the entry is null, every item passes the filter and null is
-        /// returned.
+        /// rest, and completes an awaitable entry with no reason, as a close before any reason is
+        /// given does. If nothing matches, the entry is null, every item passes the filter and
+        /// null is returned.
         /// </summary>
         private IBaseWrapperPopup RemoveFromQueue(PopupBase popup)
         {
             var removingPopup = _queuedPopups.FirstOrDefault(p => p.Element == popup);
             _queuedPopups = new Queue<PopupInQueue>(_queuedPopups.Where(p => p != removingPopup).ToArray());
+            (removingPopup as PopupAsyncInQueue)?.CompletionSource.SetResult(null);
             return removingPopup?.Popup;
         }
 
@@ -173,14 +184,15 @@ namespace Torrarex.Win10.Core.Popup
         }
 
         /// <summary>
-        /// Empties the queue first so that closes triggered here cannot dequeue and show waiting
-        /// pop-ups.
+        /// Closes the waiting pop-ups first so that closes triggered here cannot dequeue and show
+        /// them; every pop-up goes through Close, so each is reported and disposed.
         /// </summary>
         public void CloseAll()
         {
-            _queuedPopups.Clear();
-            foreach (var popup in _popups)
-                popup.Close();
+            foreach (var queued in _queuedPopups.ToArray())
+                Close(queued.Element);
+            foreach (var popup in _popups.ToArray())
+                Close(popup.Element);
             _popups.Clear();
         }
 

@@ -80,18 +80,29 @@ namespace Torrarex.Win10.Core.Resources
 				State = ResourcePackState.Loading;
 			}
 
+			bool empty;
 			lock (ListLock)
 			{
 				// The count is set before any request goes out, so early callbacks still count
 				// down from the full total: three resources start at 3, and the third callback
 				// reaches 0.
 				LoadingCount = ResList.Count;
+				empty = LoadingCount == 0;
 
 				foreach (var r in ResList)
 					ResourceManager.CreateResourceWithOptions(
 						r.Path, r.LoaderType, r.Options, Storage.Obsolete.FileSource.InstalledFiles,
 						new Action<string, ResourceHandle>(ResourceLoadedHandler)
 					);
+			}
+
+			// An empty pack requests nothing, so no callback will complete it.
+			if (empty)
+			{
+				lock (StateLock)
+					State = ResourcePackState.Waiting;
+
+				LoadedComplete.SafeInvoke(this);
 			}
 		}
 

@@ -69,5 +69,20 @@ namespace Torrarex.Win10.Tests.Core
             Assert.Equal(new[] { late }, Double.Released);
             Assert.Throws<ResourceLoadException>(() => pack.Release());
         }
+
+        [Fact]
+        public void Load_OfAnEmptyPackCompletesAtOnceAndLetsResourcesBeAdded()
+        {
+            var pack = new ResourceList(_manager);
+            var completed = 0;
+            pack.LoadedComplete += (sender, e) => completed++;
+
+            pack.Load();
+
+            Assert.Equal(1, completed);
+            pack.AddResource(new ResourceInfo { Path = "cards.png" });
+            pack.Load();
+            Assert.Single(Double.Callbacks);
+        }
     }
 }

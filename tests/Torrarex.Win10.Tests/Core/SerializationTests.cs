@@ -1,5 +1,7 @@
 using System.IO;
+using System.IO.Compression;
 using System.Threading.Tasks;
+using Torrarex.Win10.Core.Storage.Utils;
 using Torrarex.Win10.Utils.Cryptography;
 using Torrarex.Win10.Utils.Helper;
 using Xunit;
@@ -29,6 +31,18 @@ namespace Torrarex.Win10.Tests.Core
 
             using (var stored = new MemoryStream(SerializationHelper.GetBytes(Obfuscator.Encode(text, "progress.js"))))
                 Assert.Equal(5, (await SerializationHelper.DeserializeAsync<SavedProgress>(stored, "progress.js")).Coins);
+        }
+
+        [Fact]
+        public async Task ZipHelper_UnzipStreamReturnsTheEntryContentFromItsStart()
+        {
+            var zip = new MemoryStream();
+            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            using (var writer = new StreamWriter(archive.CreateEntry("data/manifest.js").Open()))
+                writer.Write("{\"version\":2}");
+
+            using (var reader = new StreamReader(await ZipHelper.UnzipStream(zip)))
+                Assert.Equal("{\"version\":2}", reader.ReadToEnd());
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Torrarex.Win10.Core.Storage.Global
             }
             set
             {
-                lock (_lifeTimeLocker)
+                lock (_manifestLocker)
                 {
                     _manifest = value;
                 }

@@ -114,7 +114,8 @@ namespace Torrarex.Win10.Core.Storage.Local
 
                     var file = new LocalStorageFile(this.Folder, fileName, dataType);
 
-                    this.Items.Add(fileName, file);
+                    if (!this.Items.ContainsKey(fileName))
+                        this.Items.Add(fileName, file);
 
                     return file;
                 }

@@ -260,9 +260,16 @@ namespace Torrarex.Win10.Core.Storage.Obsolete
         /// <returns>Task</returns>
         public async Task<WriteableBitmap> ReadImageFileAsync(string fileName, FileSource fileSource)
         {
-            using (IRandomAccessStream stream = await OpenFile(fileName, GetFolder(fileSource)).OpenAsync(FileAccessMode.Read))
+            try
             {
-                return await ReadImageFileAsync(stream);
+                using (IRandomAccessStream stream = await OpenFile(fileName, GetFolder(fileSource)).OpenAsync(FileAccessMode.Read))
+                {
+                    return await ReadImageFileAsync(stream);
+                }
+            }
+            catch (Exception)
+            {
+                return null;
             }
         }
 
@@ -277,7 +284,8 @@ namespace Torrarex.Win10.Core.Storage.Obsolete
             {
                 BitmapDecoder decoder = await BitmapDecoder.CreateAsync(stream);
                 BitmapFrame bitmapFrame = await decoder.GetFrameAsync(0);
-                byte[] pixelsData = (await bitmapFrame.GetPixelDataAsync()).DetachPixelData();
+                byte[] pixelsData = (await bitmapFrame.GetPixelDataAsync(BitmapPixelFormat.Bgra8, BitmapAlphaMode.Premultiplied,
+                    new BitmapTransform(), ExifOrientationMode.IgnoreExifOrientation, ColorManagementMode.DoNotColorManage)).DetachPixelData();
 
                 var writeableBitmap = new WriteableBitmap((int)bitmapFrame.PixelWidth, (int)bitmapFrame.PixelHeight);
                 pixelsData.CopyTo(writeableBitmap.PixelBuffer);
@@ -450,11 +458,12 @@ namespace Torrarex.Win10.Core.Storage.Obsolete
 
                 using (var stream = OpenStreamAsync(fileName, fileSource, OpenMode.Overwrite).WaitResult())
                 {
-                    return stream.WriteAsync(buffer, 0, buffer.Length);
+                    stream.WriteAsync(buffer, 0, buffer.Length).Wait();
                 }
             }
             catch (Exception e)
             {
+                return Task.FromException(e);
             }
 
             return Task.FromResult<object>(null);

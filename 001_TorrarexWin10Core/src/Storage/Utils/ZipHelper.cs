@@ -52,10 +52,13 @@ namespace Torrarex.Win10.Core.Storage.Utils
             var outStream = new MemoryStream();
             using (ZipArchive archive = new ZipArchive(stream, ZipArchiveMode.Read))
             {
-                if (archive.Entries.Any(entry => !string.IsNullOrEmpty(entry.Name)))
-                    await stream.CopyToAsync(outStream);
+                var namedEntry = archive.Entries.FirstOrDefault(entry => !string.IsNullOrEmpty(entry.Name));
+                if (namedEntry != null)
+                    using (var entryStream = namedEntry.Open())
+                        await entryStream.CopyToAsync(outStream);
             }
 
+            outStream.Position = 0;
             return outStream;
         }
 

@@ -59,17 +59,17 @@ namespace Torrarex.Win10.Core.Logging
         {
             if ((_logLevel & methodLevel) == methodLevel)
             {
-                string message = string.Format(GetLogFormat(methodLevel, format), args);
+                string message = string.Format(GetLogFormat(methodLevel, format, args), args);
                 if (args.Length > 0 && !format.Contains("{0}"))
                     message += " " + string.Join(" ", args);
                 WriteLogMessage(message);
             }
         }
 
-        private static string GetLogFormat(LogLevel methodLevel, string format)
+        private static string GetLogFormat(LogLevel methodLevel, string format, object[] args)
         {
             string formatted = string.Format("{0}: {1}", methodLevel, format);
-            return formatted.Contains("{0}") ? formatted : formatted.Replace("{", "{{").Replace("}", "}}");
+            return formatted.Contains("{0}") && args.Length > 0 ? formatted : formatted.Replace("{", "{{").Replace("}", "}}");
         }
 
         protected abstract void WriteLogMessage(string message);

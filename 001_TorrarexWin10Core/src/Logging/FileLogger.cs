@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using Windows.Storage;
+using Windows.Storage.Streams;
 
 namespace Torrarex.Win10.Core.Logging
 {
@@ -26,10 +27,11 @@ namespace Torrarex.Win10.Core.Logging
                 async () =>
                 {
                     StorageFolder folder = await ApplicationData.Current.LocalFolder.CreateFolderAsync("Logs", CreationCollisionOption.OpenIfExists);
-                    string fileName = string.Format("Log_{0:yyyyMMMMdd_hhmm}.txt", DateTime.Now);
+                    string fileName = string.Format("Log_{0:yyyyMMMMdd_HHmm}.txt", DateTime.Now);
                     _logFile = await folder.CreateFileAsync(fileName, CreationCollisionOption.OpenIfExists);
 
-                    StreamWriter outputStream = new StreamWriter((await _logFile.OpenAsync(FileAccessMode.ReadWrite, StorageOpenOptions.AllowOnlyReaders)).GetOutputStreamAt(0).AsStreamForWrite());
+                    IRandomAccessStream logStream = await _logFile.OpenAsync(FileAccessMode.ReadWrite, StorageOpenOptions.AllowOnlyReaders);
+                    StreamWriter outputStream = new StreamWriter(logStream.GetOutputStreamAt(0).AsStreamForWrite());
 
                     while (!Volatile.Read(ref _disposing))
                     {
@@ -48,6 +50,9 @@ namespace Torrarex.Win10.Core.Logging
                         await outputStream.WriteLineAsync(message);
                         await outputStream.FlushAsync();
                     }
+
+                    outputStream.Dispose();
+                    logStream.Dispose();
                 });
         }
 

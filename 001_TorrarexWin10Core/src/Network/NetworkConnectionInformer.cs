@@ -43,6 +43,7 @@ namespace Torrarex.Win10.Core.Network
 
             if (_isPreviouslyConnected != isConnectedNow)
             {
+                _isPreviouslyConnected = isConnectedNow;
                 UITask.Run(() =>
                 {
                     var newInformationPopup = _informationPopupCreator();
@@ -50,7 +51,6 @@ namespace Torrarex.Win10.Core.Network
                     _previousInformationPopup?.Close(_popupService);
 
                     _previousInformationPopup = newInformationPopup;
-                    _isPreviouslyConnected = isConnectedNow;
                 });
             }
         }

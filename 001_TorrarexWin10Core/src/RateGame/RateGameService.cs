@@ -20,7 +20,7 @@ namespace Torrarex.Win10.Core.RateGame
         public const string StorageFolderLocation = "GameProgress";
         public const string StorageFileName = "RateGame";
 
-        private RateGameSettings _settings;
+        private RateGameSettings _settings = new RateGameSettings();
 
         private int _maxShowTimes = 2;
         private int _minDaysBetweenPopups = 3;

@@ -6,6 +6,7 @@ using Torrarex.Win10.Core.UserData;
 using Torrarex.Win10.Core.UserData.Flow;
 using Torrarex.Win10.Core.UserData.Flow.FlowPoints;
 using Torrarex.Win10.Core.UserData.Flow.FlowPoints.PopupPoints;
+using Torrarex.Win10.Core.UserData.StartFlow.FlowPoints;
 using Torrarex.Win10.Core.UserIdentity;
 using Torrarex.Win10.Core.Xbox;
 using Torrarex.Win10.Core.Xbox.Mocks;
@@ -96,6 +97,25 @@ namespace Torrarex.Win10.Tests.Core
             Assert.Equal("Playing as connected XUID", FinalStateOf(flow));
             Assert.Equal(7, _storage.CoinsOf("222"));
             Assert.Equal("222", flow.CurrentIdentity.UserId);
+        }
+
+        [Fact]
+        public async Task OnMigrationCompleted_ActionFailingAfterItsFirstAwaitGoesToTheErrorPoint()
+        {
+            var flow = new DataFlow(new FlowPopupDouble(), new EmptyLogger());
+            var point = new OnMigrationCompleted(flow, async () =>
+            {
+                await Task.Yield();
+                throw new InvalidOperationException();
+            })
+            {
+                Next = new FinalState(flow, "Finished", flow.FlowAwaiter),
+                Error = new FinalState(flow, "Failed", flow.FlowAwaiter)
+            };
+
+            await flow.Start(point).WaitAsync(TimeSpan.FromSeconds(5));
+
+            Assert.Equal("Failed", ((FinalState)flow.CurrentPoint).Name);
         }
 
         [Fact]

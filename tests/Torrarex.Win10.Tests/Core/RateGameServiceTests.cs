@@ -78,6 +78,18 @@ namespace Torrarex.Win10.Tests.Core
             Assert.Equal(1, _popupService.ModalShows);
         }
 
+        [Fact]
+        public async Task TryShowRatePopupAsync_UnreadableSaveStartsFromDefaults()
+        {
+            await _storage.Save(RateGameService.StorageFolderLocation, RateGameService.StorageFileName, "corrupt");
+            var service = await LoadService();
+
+            service.IncrementGamesPlayed();
+            await service.TryShowRatePopupAsync("Game", "");
+
+            Assert.Equal(1, _popupService.ModalShows);
+        }
+
         [Theory]
         [InlineData(false, 76, 1)]
         [InlineData(false, 68, 0)]

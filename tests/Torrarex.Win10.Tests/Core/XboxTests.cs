@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Torrarex.Win10.Core.UserIdentity;
 using Torrarex.Win10.Core.Xbox;
@@ -75,6 +76,21 @@ namespace Torrarex.Win10.Tests.Core
             leaderboards.Method("GetLeaderboard_skipToRank").Throws(new InvalidOperationException());
             await Assert.ThrowsAsync<InvalidOperationException>(() => leaderboards.GetLeaderboard(1, 5));
             Assert.Equal(new uint[] { 1, 2 }, (await leaderboards.GetLeaderboard(1, 2)).UserList.Select(user => user.Rank));
+        }
+
+        [Fact]
+        public async Task MockXboxService_RaisesLoggedInOnlyForALoginThatSucceeds()
+        {
+            var mock = new MockXboxService(new XboxServiceDouble { Identity = new XboxUserIdentity { UserId = "123" } });
+            var loggedIn = new SemaphoreSlim(0);
+            mock.LoggedIn += (sender, args) => loggedIn.Release();
+            mock.Method("Login").Returns(Task.FromException<IUserIdentity>(new InvalidOperationException()));
+
+            await Assert.ThrowsAsync<InvalidOperationException>(() => mock.Login());
+            Assert.Equal("123", (await mock.Login()).UserId);
+
+            Assert.True(await loggedIn.WaitAsync(TimeSpan.FromSeconds(5)));
+            Assert.False(await loggedIn.WaitAsync(TimeSpan.FromMilliseconds(200)));
         }
     }
 }

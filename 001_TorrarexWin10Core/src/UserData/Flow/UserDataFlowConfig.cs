@@ -410,7 +410,7 @@ namespace Torrarex.Win10.Core.UserData.Flow
                         {
                             Next = new FinalState(flow, PlayingAsGuest, flowAwaiter)
                         },
-                        No = new ShowInfoPopup(flow, "UserDataFlow/Current_Game_Will_Be_Lost__AreYouSure", "UserDataFlow/CheckUserHeader", "/Assets/PopUp/Pop_up_Question.png")
+                        No = new ShowInfoPopup(flow, "UserDataFlow/Logging_In", "ErrorTitle", "/Assets/PopUp/Pop_up_Error.png")
                         {
                             Next = new XboxLoginPopup(flow, "UserDataFlow/Logging_In") /*Back*/
                             {

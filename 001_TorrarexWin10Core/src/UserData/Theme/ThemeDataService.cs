@@ -26,8 +26,8 @@ namespace Torrarex.Win10.Core.UserData.Theme
 
         public string GetValueByKey(string key)
         {
-            if (_data.ContainsKey(CurrentThemeKey))
-                return _data[CurrentThemeKey];
+            if (_data.ContainsKey(key))
+                return _data[key];
             return "empty";
         }
 

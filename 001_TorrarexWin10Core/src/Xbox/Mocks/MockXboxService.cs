@@ -67,7 +67,7 @@ namespace Torrarex.Win10.Core.Xbox.Mocks
 				{
                     this.LoggedIn.Invoke(this, EventArgs.Empty);
 				}
-			});
+			}, TaskContinuationOptions.OnlyOnRanToCompletion);
 
 			return loginTask;
 		}
@@ -84,7 +84,7 @@ namespace Torrarex.Win10.Core.Xbox.Mocks
 				{
                     this.LoggedOut.Invoke(this, EventArgs.Empty);
 				}
-			});
+			}, TaskContinuationOptions.OnlyOnRanToCompletion);
 
 			return logoutTask;
 		}

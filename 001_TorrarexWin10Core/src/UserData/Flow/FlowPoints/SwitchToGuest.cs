@@ -20,11 +20,11 @@ namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
             _context = context;
         }
 
-        public override void Apply()
+        public override async void Apply()
         {
             try
             {
-                _context.SetCurrentIdentity(new XboxUserIdentity());
+                await _context.SetCurrentIdentity(new XboxUserIdentity());
                 _context.Logger.Debug("SwitchToGuest: Next");
                 _context.MoveToPoint(Next);
             }

@@ -76,9 +76,9 @@ namespace Torrarex.Win10.DailyChallenges.View
         /// TabHeight. A change to IsActive alone does not alter the height.
         /// </summary>
         public static readonly DependencyProperty ActiveTabHeightProperty = DependencyProperty.Register(
-             "ActiveTabHeight", typeof(double), typeof(TabButtonControl), new PropertyMetadata(DependencyProperty.UnsetValue));
+             "ActiveTabHeight", typeof(double), typeof(TabButtonControl), new PropertyMetadata(double.NaN));
         public static readonly DependencyProperty NonActiveTabHeightProperty = DependencyProperty.Register(
-             "NonActiveTabHeight", typeof(double), typeof(TabButtonControl), new PropertyMetadata(DependencyProperty.UnsetValue));
+             "NonActiveTabHeight", typeof(double), typeof(TabButtonControl), new PropertyMetadata(double.NaN));
         #endregion
 
         /// <summary>
@@ -186,7 +186,8 @@ namespace Torrarex.Win10.DailyChallenges.View
 
         public bool IsActive
         {
-            get { return (bool)GetValue(IsActiveProperty); }
+            // Reads as false until a value is set, as the default is unset.
+            get { return Equals(GetValue(IsActiveProperty), true); }
             set { SetValue(IsActiveProperty, value); }
         }
 

@@ -29,6 +29,11 @@ namespace Torrarex.Win10.Tests.DailyChallenges
         [Fact]
         public void MonthTotals_SumTheDaysAndCountEveryDayOfTheMonth()
         {
+            // A month with no day yet counts no challenges and is not complete.
+            var empty = DcTestData.Month(new DateTime(2024, 4, 1));
+            Assert.Equal(0, empty.TotalChallengesCount);
+            Assert.False(empty.IsAllChallengesComplite);
+
             var first = DcTestData.Progress(DcTestData.Day(new DateTime(2024, 3, 1), 5, "a:10", "b:20"), "a", "b");
             var second = DcTestData.Progress(DcTestData.Day(new DateTime(2024, 3, 2), 5, "a:10", "b:20"), "b");
 

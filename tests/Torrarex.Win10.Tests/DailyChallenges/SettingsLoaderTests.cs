@@ -91,11 +91,13 @@ namespace Torrarex.Win10.Tests.DailyChallenges
         [Theory]
         [InlineData("{\"DiamondBadge\":{\"Key\":\"diamond\",\"CoinsNeeded\":400},\"Badges\":[{\"Key\":\"bronze\",\"CoinsNeeded\":100}]}")]
         [InlineData("{\"Badges\":[{\"Key\":\"bronze\",\"CoinsNeeded\":100}],\"DiamondBadge\":{\"Key\":\"diamond\",\"CoinsNeeded\":400}}")]
-        public void Settings_TakeTheDiamondBadgeIntoBadgesWhicheverComesFirstInTheFile(string json)
+        public async Task Settings_TakeTheDiamondBadgeIntoBadgesWhicheverComesFirstInTheFileAndOnceWhenWrittenAndReadAgain(string json)
         {
             var settings = SerializationHelper.Deserialize<MonthChallengeSettings>(json);
+            var readAgain = SerializationHelper.Deserialize<MonthChallengeSettings>(await SerializationHelper.SerializeAsync(settings));
 
             Assert.Equal(new[] { "bronze", "diamond" }, settings.Badges.Select(badge => badge.Key));
+            Assert.Equal(new[] { "bronze", "diamond" }, readAgain.Badges.Select(badge => badge.Key));
         }
 
         [Fact]

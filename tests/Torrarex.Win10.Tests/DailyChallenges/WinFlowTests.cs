@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Torrarex.DailyChallengeModule.ViewModel;
 using Torrarex.Win10.DailyChallenges;
@@ -142,6 +143,26 @@ namespace Torrarex.Win10.Tests.DailyChallenges
             Assert.Equal(PerfectRibbonState.PostDiamond, _lobby.Ribbon.CurState);
             Assert.False(flow.IsInProgress);
             Assert.False(CommandBase.IsSkipped);
+        }
+
+        [Fact]
+        public void Skip_FinishesTheRunWhenTheRibbonIsAlreadyInTheStateItMovesTo()
+        {
+            // A perfect month completed now, with the ribbon set to Perfect when the lobby opened.
+            var february = new DateTime(2023, 2, 1);
+            _manager.StoredMonths.Clear();
+            _manager.StoredMonth = DcTestData.Month(february, Enumerable.Range(1, 28)
+                .Select(day => DcTestData.Progress(DcTestData.Day(february.AddDays(day - 1), 0, "a:10"), "a")).ToArray());
+            _manager.IsComleteDcNow = true;
+            _lobby.Ribbon.ChangeStateTo(PerfectRibbonState.Perfect, Animate.No);
+            var flow = CreateFlow();
+            Win("a", 10);
+            flow.Start();
+
+            flow.Skip(SkipReason.CalendarOpened);
+
+            Assert.Equal(PerfectRibbonState.Perfect, _lobby.Ribbon.CurState);
+            Assert.False(flow.IsInProgress);
         }
     }
 }

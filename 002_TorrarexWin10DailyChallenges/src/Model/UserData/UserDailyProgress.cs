@@ -68,7 +68,7 @@ namespace Torrarex.Win10.DailyChallenges.Model.UserData
 
         public bool IsAllChallengesCompleted
         {
-            get { return Challenges.All(ch => ch.Completed); }
+            get { return Challenges.Any() && Challenges.All(ch => ch.Completed); }
         }
 
         /// <summary>
@@ -81,7 +81,8 @@ namespace Torrarex.Win10.DailyChallenges.Model.UserData
             var totalCoins = (int)Challenges.Where(challenge => challenge.Completed)
                 .Sum(challenge => TakeCoinsValue(challenge));
 
-            // All() is true for an empty list, so a day with no challenges still earns the bonus.
+            // A day with no challenges, such as one whose settings came for another date, earns no
+            // bonus.
             if (IsAllChallengesCompleted)
                 totalCoins += DayBonusCoins;
             return totalCoins;

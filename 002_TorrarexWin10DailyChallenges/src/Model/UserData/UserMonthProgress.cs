@@ -39,9 +39,9 @@ namespace Torrarex.Win10.DailyChallenges.Model.UserData
 
         public int TotalChallengesCount
         {
-            // Days in the month times the challenge count of the first day; this throws when
-            // DailyProgress is empty. For example, 30 days × 3 = 90.
-            get { return DateTime.DaysInMonth(Date.Year, Date.Month) * DailyProgress.First().TotalChallengesCount; }
+            // Days in the month times the challenge count of the first day; 0 while DailyProgress
+            // is empty. For example, 30 days × 3 = 90.
+            get { return DateTime.DaysInMonth(Date.Year, Date.Month) * DailyProgress.Select(day => day.TotalChallengesCount).FirstOrDefault(); }
         }
 
         public bool IsAllChallengesComplite

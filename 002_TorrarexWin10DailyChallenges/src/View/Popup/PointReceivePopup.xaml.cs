@@ -79,7 +79,7 @@ namespace Torrarex.Win10.DailyChallenges.View.Popup
         /// </summary>
         internal static readonly DependencyProperty AdditionalBtnTitleProperty =
             DependencyProperty.Register("AdditionalBtnTitle", typeof(string),
-                typeof(FuePopup), new PropertyMetadata("Share"));
+                typeof(PointReceivePopup), new PropertyMetadata("Share"));
 
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace Torrarex.Win10.DailyChallenges.View.Popup
         /// </summary>
         internal static readonly DependencyProperty AdditionalCommandProperty =
             DependencyProperty.Register("AdditionalCommand", typeof(RelayCommand),
-                typeof(FuePopup), new PropertyMetadata(null));
+                typeof(PointReceivePopup), new PropertyMetadata(null));
 
         #endregion Data
     }

@@ -29,22 +29,24 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
             var viewModel = References.DcLobbyControl.GetPerfectRibbonViewModel();
             // The handler is attached before the state change, so an animation that finishes at
             // once still completes the task.
-            viewModel.AnimationFinish += () =>
+            System.Action onAnimationFinish = () =>
             {
                 taskCompletion.TrySetResult(true);
             };
+            viewModel.AnimationFinish += onAnimationFinish;
             viewModel.ChangeStateTo(state, Animate.Yes);
             // When skipped, the animation is jumped to its end and the task completed here instead
             // of waiting for the finish event.
             if (IsSkipped)
             {
                 SkipDuringExecutionHandler();
-                // SetResult throws if the finish event has already completed the task, so the
-                // handler uses TrySetResult.
+                // The finish event may already have completed the task, so TrySetResult is used
+                // here as in the handler.
                 taskCompletion.TrySetResult(true);
             }
 
             await taskCompletion.Task;
+            viewModel.AnimationFinish -= onAnimationFinish;
         }
 
         public override bool CanBeSkippedBy(Helpers.SkipReason reason)

@@ -46,10 +46,16 @@ namespace Torrarex.Win10.Xaml.Toolkit
             _completionSource.Task.GetAwaiter().GetResult();
         }
 
+        private AsyncActionCompletedHandler _completed;
+
         public AsyncActionCompletedHandler Completed
         {
-            get { return _completionSource.Task.AsAsyncAction().Completed; }
-            set { _completionSource.Task.AsAsyncAction().Completed = value; }
+            get { return _completed; }
+            set
+            {
+                _completed = value;
+                _completionSource.Task.ContinueWith(t => value?.Invoke(this, Status), TaskContinuationOptions.ExecuteSynchronously);
+            }
         }
 
         public void Finished()

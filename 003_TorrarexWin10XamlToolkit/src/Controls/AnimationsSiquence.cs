@@ -38,9 +38,10 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 				var completTask = new TaskCompletionSource<bool>();
 				_curAnim = anim;
 
-				// A handler is added on every Begin and never removed, so repeated runs stack
-				// handlers on the same storyboard; TrySetResult keeps the extra calls harmless.
-				anim.Completed += (sender, o) => completTask.TrySetResult(true);
+				// The handler is removed once the storyboard completes, so repeated runs do not
+				// stack handlers on the same storyboard.
+				System.EventHandler<object> onCompleted = (sender, o) => completTask.TrySetResult(true);
+				anim.Completed += onCompleted;
 
 				// если анимация не проиграется, то вторая никогда не начнется
 				anim.Begin();
@@ -55,6 +56,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 				// Waits for Completed; the next storyboard starts only after this one finishes or
 				// is skipped.
 				await completTask.Task;
+				anim.Completed -= onCompleted;
 			}
 
 			// Raised once, after the last storyboard; with an empty list it is raised right away.

@@ -19,8 +19,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         private const string GaugeProgressPartName = "PART_GaugeProgress";
         private const string GaugeBackgroundPartName = "PART_GaugeBackground";
         /// <summary>
-        /// Unlike the two Border parts, the text part is not validated, but UpdateGaugeIndicator
-        /// writes to it unconditionally once both flags are set.
+        /// Unlike the two Border parts, the text part is optional; UpdateGaugeIndicator writes to
+        /// it only when the template supplies it.
         /// </summary>
         private const string ProgressTextName = "PART_ProgressText";
          
@@ -177,9 +177,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             var value = Math.Abs(Value - Minimum);
 
             // Clamped to [0, 1]. Example: Minimum 0, Maximum 100, Value 25 gives 0.25 and width =
-            // ActualWidth * 0.25. When range is zero, value / range is NaN or infinity, and the
-            // clamp turns that into 1.
-            var ratio = Math.Min(Math.Max(0, value / range), 1);
+            // ActualWidth * 0.25. When range is zero the gauge is full.
+            var ratio = range > 0 ? Math.Min(Math.Max(0, value / range), 1) : 1;
             var width = ActualWidth * ratio;
 
             // double.Epsilon is the smallest positive double, so isZero and isFull hold only for a
@@ -211,7 +210,10 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             }
 
             // format текста прогресса
-            _progressText.Text = string.Format("{0}/{1}", Value, Maximum);
+            if (_progressText != null)
+            {
+                _progressText.Text = string.Format("{0}/{1}", Value, Maximum);
+            }
         }
         
         /// <summary>

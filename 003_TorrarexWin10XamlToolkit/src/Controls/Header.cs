@@ -435,22 +435,24 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
                     break;
                 }
 
-                // Space is deducted before the check, so showing a child must leave at least 1
-                // pixel free. Example: 120 free minus a 119.5-wide child leaves 0.5, so that child
-                // stays hidden and the loop ends.
-                availableSpace -= GetElementWidth(element);
+                // A collapsed child measures zero, so it is made visible and measured first; its
+                // desired width includes its margins. Showing a child must leave at least 1 pixel
+                // free. Example: 120 free minus a 119.5-wide child leaves 0.5, so that child is
+                // collapsed again and the loop ends.
+                element.Visibility = Visibility.Visible;
+                element.Measure(new Windows.Foundation.Size(double.PositiveInfinity, double.PositiveInfinity));
+                availableSpace -= element.DesiredSize.Width;
                 if (availableSpace < 1)
                 {
+                    element.Visibility = Visibility.Collapsed;
                     break;
                 }
-
-                element.Visibility = Visibility.Visible;
             }
         }
 
         /// <summary>
-        /// Width includes horizontal margins for FrameworkElements. A collapsed element usually
-        /// reports a zero ActualWidth, so its deducted width may be zero.
+        /// Width includes horizontal margins for FrameworkElements. A collapsed element reports a
+        /// zero ActualWidth.
         /// </summary>
         private static double GetElementWidth(UIElement element)
         {

@@ -173,10 +173,10 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         private void SetHoverImageIfNotPressed()
         {
             // Compares references; if ImagePressed and ImageDefault are the same object, hover
-            // never replaces the image.
+            // never replaces the image. Without a hover image the default one stays.
             if (Image != ImagePressed)
             {
-                Image = ImageOver;
+                Image = ImageOver ?? ImageDefault;
             }
         }
     }

@@ -26,14 +26,17 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         {
             base.OnApplyTemplate();
 
-            // Runs on every template application, so a re-applied template adds a second handler
-            // and double-reports taps.
+            // Runs on every template application, so the handlers are removed before they are
+            // added and a re-applied template does not double-report taps.
+            this.Click -= OnClicked;
             this.Click += OnClicked;
 
             var attachedFlyout = FlyoutBase.GetAttachedFlyout(this);
 
             if (attachedFlyout != null)
             {
+                attachedFlyout.Opening -= AttachedFlyoutOnOpening;
+                attachedFlyout.Closed -= AttachedFlyoutOnClosed;
                 attachedFlyout.Opening += AttachedFlyoutOnOpening;
                 attachedFlyout.Closed += AttachedFlyoutOnClosed;
             }

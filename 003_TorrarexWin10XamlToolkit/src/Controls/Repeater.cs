@@ -101,8 +101,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         }
 
         /// <summary>
-        /// Items mirror ItemsSource; only inserts and resets are laid out, removals and
-        /// replacements are not reflected in the grid.
+        /// Items mirror ItemsSource; only inserts and resets are laid out, so removals and
+        /// replacements made on Items itself are not reflected in the grid.
         /// </summary>
         public ItemsCollection Items { get; private set; }
         public bool IsTemplateApplied { get; private set; }
@@ -282,12 +282,18 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
-                    // Only additions are forwarded; removals, moves and resets in the source leave
-                    // Items stale.
                     for (int i = 0; i < e.NewItems.Count; i++)
                     {
                         int index = e.NewStartingIndex + i;
                         Items.Insert(index, e.NewItems[i]);
+                    }
+                    break;
+                default:
+                    // Removals, replacements, moves and resets copy the source again.
+                    Items.Clear();
+                    foreach (object item in ItemsSource)
+                    {
+                        Items.Add(item);
                     }
                     break;
             }

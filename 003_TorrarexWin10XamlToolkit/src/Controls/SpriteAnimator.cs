@@ -266,8 +266,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             else
             {
                 _currentFrame = nextFrame;
-                // The column restarts at 0 whenever the row fills up or the frame is 0.
-                _currentColumn = _currentColumn + 1 < ColumnsAmount && nextFrame != 0 ? _currentColumn + 1 : 0;
+                // The column is the frame's place in its row, so it restarts at 0 on each new row.
+                _currentColumn = ColumnsAmount == 0 ? 0 : nextFrame % ColumnsAmount;
             }
 
             // Guards against divide by zero when ColumnsAmount is 0.
@@ -292,8 +292,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         {
             RaiseAnimationStartedEvent();
 
-            // Only the frame index is reset here; the brush moves when the next ChangeFrame runs.
-            _currentFrame = _firstStartFrame;
+            // The brush shows the configured first frame while the storyboard runs.
+            ChangeFrame(_firstStartFrame);
             _storyboard.Seek(TimeSpan.Zero);
             _storyboard.BeginTime = TimeSpan.Zero;
             _storyboard.Begin();

@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls.Primitives;
 
@@ -38,10 +38,10 @@ namespace Torrarex.Win10.Xaml.Toolkit.FlyoutService
 
         /// <summary>
         /// Holds one behaviour per flyout, keyed by the flyout instance and created on the first
-        /// change. It keeps each flyout referenced until that flyout's timeout is set to zero or
-        /// less.
+        /// positive timeout. The flyout is held weakly, so a flyout no longer in use goes with its
+        /// behaviour.
         /// </summary>
-        private static IDictionary<object, FlyoutTimeoutBehavoir> behaviors;
+        private static ConditionalWeakTable<object, FlyoutTimeoutBehavoir> behaviors;
 
         private static void OnTimeoutPropertyChanged(DependencyObject source, DependencyPropertyChangedEventArgs e)
         {
@@ -49,13 +49,15 @@ namespace Torrarex.Win10.Xaml.Toolkit.FlyoutService
             var flyout = source as FlyoutBase;
 
             if (behaviors == null)
-                behaviors = new Dictionary<object, FlyoutTimeoutBehavoir>();
+                behaviors = new ConditionalWeakTable<object, FlyoutTimeoutBehavoir>();
 
             FlyoutTimeoutBehavoir behavior;
-            // The first change for a flyout always creates and attaches a behaviour, whatever the
-            // new value is.
+            // The first positive timeout for a flyout creates and attaches a behaviour; zero or
+            // less means no auto-close.
             if (!behaviors.TryGetValue(flyout, out behavior))
             {
+                if (TimeSpan.Zero >= timeout)
+                    return;
                 behavior = new FlyoutTimeoutBehavoir(flyout);
                 behavior.Attach();
                 behaviors.Add(flyout, behavior);

@@ -9,9 +9,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Layouts.Awards
 
         private bool IsPassedRequirements(Size newSize)
         {
-            // Both bounds are strict, so whole widths 741 to 1035 match. 740 goes to
-            // AwardsLayout740 and 1036 to AwardsLayout1330.
-            return newSize.Width > 740 && newSize.Width < 1036;
+            // Widths above 740 up to and including 1035 match. 740 goes to AwardsLayout740 and
+            // anything above 1035 to AwardsLayout1330.
+            return newSize.Width > 740 && newSize.Width <= 1035;
         }
 
         public string Name => "Sized1035";

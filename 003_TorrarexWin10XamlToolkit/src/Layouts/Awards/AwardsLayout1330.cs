@@ -9,9 +9,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Layouts.Awards
 
         private bool IsPassedRequirements(Size newSize)
         {
-            // Both bounds are strict, so whole widths 1036 to 1330 match. 1331 moves on to
+            // Widths above 1035 up to and including 1330 match. Anything above 1330 moves on to
             // AwardsLayout1625.
-            return newSize.Width > 1035 && newSize.Width < 1331;
+            return newSize.Width > 1035 && newSize.Width <= 1330;
         }
 
         public string Name => "Sized1330";

@@ -9,9 +9,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Layouts.Awards
 
         private bool IsPassedRequirements(Size newSize)
         {
-            // Both bounds are strict, so whole widths 1331 to 1625 match. 1626 goes to
+            // Widths above 1330 up to and including 1625 match. Anything above 1625 goes to
             // AwardsLayoutDefault.
-            return newSize.Width > 1330 && newSize.Width < 1626;
+            return newSize.Width > 1330 && newSize.Width <= 1625;
         }
 
         public string Name => "Sized1625";

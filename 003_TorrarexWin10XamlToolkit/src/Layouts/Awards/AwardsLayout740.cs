@@ -9,9 +9,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Layouts.Awards
 
         private bool IsPassedRequirements(Size newSize)
         {
-            // Lowest awards range, with no minimum. Widths up to 740 match, and 741 starts
-            // AwardsLayout1035.
-            return newSize.Width < 741;
+            // Lowest awards range, with no minimum. Widths up to 740 match, and anything above
+            // starts AwardsLayout1035.
+            return newSize.Width <= 740;
         }
 
         public string Name => "Sized740";

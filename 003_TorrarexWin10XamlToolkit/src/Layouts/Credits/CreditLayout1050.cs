@@ -10,7 +10,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Layouts.Credits
         private bool IsPassedRequirements(Size newSize)
         {
             // Covers widths above 958 up to and including 1050. CreditLayout958 takes 958 itself,
-            // and CreditLayoutDefault starts at 1051.
+            // and CreditLayoutDefault takes every width above 1050.
             return newSize.Width <= 1050 && newSize.Width > 958;
         }
 

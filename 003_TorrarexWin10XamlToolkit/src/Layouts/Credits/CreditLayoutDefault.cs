@@ -9,9 +9,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Layouts.Credits
 
         private bool IsPassedRequirements(Size newSize)
         {
-            // Highest credits range, with no maximum. It starts at 1051, one above the
+            // Highest credits range, with no maximum. It takes every width above the
             // CreditLayout1050 limit.
-            return newSize.Width >= 1051;
+            return newSize.Width > 1050;
         }
 
         public string Name => "CreditLayoutDefault";

@@ -9,7 +9,7 @@ namespace Torrarex.Win10.Core.Preloader
         static Preloader()
         {
             AnimationProperty = DependencyProperty.RegisterAttached("Animation", typeof(PreloaderAnimationMode), typeof(Preloader), new PropertyMetadata(PreloaderAnimationMode.Ring));
-            TextProperty = DependencyProperty.RegisterAttached("Text", typeof(string), typeof(Preloader), new PropertyMetadata(null));
+            TextProperty = DependencyProperty.RegisterAttached("Text", typeof(string), typeof(Preloader), new PropertyMetadata(DependencyProperty.UnsetValue));
         }
 
         public static readonly DependencyProperty AnimationProperty;

@@ -289,12 +289,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
                     }
                     break;
                 default:
-                    // Removals, replacements, moves and resets copy the source again.
-                    Items.Clear();
-                    foreach (object item in ItemsSource)
-                    {
-                        Items.Add(item);
-                    }
+                    // Removals, replacements, moves and resets copy the source again, as a new
+                    // source is copied.
+                    OnItemsSourceChanged(ItemsSource, ItemsSource);
                     break;
             }
         }

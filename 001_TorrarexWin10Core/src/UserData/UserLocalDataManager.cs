@@ -68,13 +68,10 @@ namespace Torrarex.Win10.Core.UserData
         protected async Task<T> SaveToStorage<T>(string folderName, string fileName, T data) where T : class
         {
             var dispatcher = _dispatcherPool.GetDispatcher(folderName);
-            var arg1 = folderName;
-            var arg2 = fileName;
-            var dispatcherResult = await dispatcher.Invoke(() => _localStorage.SaveAsync(arg1, arg2, (object) data));
+            var dispatcherResult = await dispatcher.Invoke(() => _localStorage.SaveAsync(folderName, fileName, data));
             // Returns whatever SaveAsync produced, which is not necessarily data itself, so that
             // value must be null or a T.
-            var result = (T) dispatcherResult;
-            return result;
+            return (T) dispatcherResult;
         }
 
         #endregion

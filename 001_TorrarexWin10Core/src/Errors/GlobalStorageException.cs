@@ -11,7 +11,6 @@ namespace Torrarex.Win10.Core.Errors
     public class GlobalStorageException : CoreException
     {
         private static readonly string _gameForumLink = "http://aka.ms/mssolitairefaq";
-        private static string _gameName;
 
         #region Constructors
 
@@ -31,10 +30,9 @@ namespace Torrarex.Win10.Core.Errors
 
         public override string ToString()
         {
-            _gameName = GameName;
             return CoreLocalizationManager.Instance
                 .GetLocalizedString("NewsErrorText")
-                .Replace("[GameName]", _gameName)
+                .Replace("[GameName]", GameName)
                 .Replace("[Link]", _gameForumLink)
                 .Replace("[ErrorCode]", 
                          ((int)ErrorCode) +

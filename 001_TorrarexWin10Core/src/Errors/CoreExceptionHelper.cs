@@ -83,7 +83,7 @@ namespace Torrarex.Win10.Core.Errors
                     // Any popup answer other than this exact string ends the loop: the callback
                     // gets the exception and the caller gets default(T), such as null for
                     // reference types.
-                    if (action != "ConfirmationResult.TryAgain")
+                    if (action != RetryPopupResult.TryAgain)
                     {
                         failedAction?.Invoke(ex);
                         return default(T);

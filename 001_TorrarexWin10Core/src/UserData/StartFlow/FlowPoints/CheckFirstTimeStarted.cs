@@ -26,7 +26,7 @@ namespace Torrarex.Win10.Core.UserData.StartFlow.FlowPoints
 
         private async Task<bool> IsFirstTimeStarted()
         {
-            return !await _storageManager.FileExists(string.Empty, "ApplicationRun.dat");
+            return !await _storageManager.FileExists(string.Empty, FlowCompletedSuccessfully.ApplicationRunFileFlag);
         }
     }
 }

@@ -42,8 +42,8 @@ namespace Torrarex.Win10.Core.Resources
 			ResourceNameMap = new Dictionary<string, ResourceInfo>();
 
 			if (resources != null && resources.Length > 0)
-				foreach (var s in resources)
-					AddResource(s);
+				foreach (var resourceInfo in resources)
+					AddResource(resourceInfo);
 		}
 
 		public ResourceList(IResourceManager resourceManager) : this(resourceManager, null)
@@ -89,10 +89,10 @@ namespace Torrarex.Win10.Core.Resources
 				LoadingCount = ResList.Count;
 				empty = LoadingCount == 0;
 
-				foreach (var r in ResList)
+				foreach (var resourceInfo in ResList)
 					ResourceManager.CreateResourceWithOptions(
-						r.Path, r.LoaderType, r.Options, Storage.Obsolete.FileSource.InstalledFiles,
-						new Action<string, ResourceHandle>(ResourceLoadedHandler)
+						resourceInfo.Path, resourceInfo.LoaderType, resourceInfo.Options, Storage.Obsolete.FileSource.InstalledFiles,
+						ResourceLoadedHandler
 					);
 			}
 

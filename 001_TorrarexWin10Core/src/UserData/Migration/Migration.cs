@@ -20,9 +20,9 @@ namespace Torrarex.Win10.Core.UserData.Migration
             if (stripHash)
                 str = HashingHelper.StripHash(str);
 
-            var type1 = Path.GetFileNameWithoutExtension(fileName);
-            var obfuscatedStr = str.ReverseObfuscate(type1);
-            return SerializationHelper.Deserialize(obfuscatedStr, targetType);
+            var key = Path.GetFileNameWithoutExtension(fileName);
+            var deobfuscatedStr = str.ReverseObfuscate(key);
+            return SerializationHelper.Deserialize(deobfuscatedStr, targetType);
         }
 
         private byte[] DecompressGzip(byte[] gzip)
@@ -30,15 +30,15 @@ namespace Torrarex.Win10.Core.UserData.Migration
             using (var stream = new MemoryStream(gzip))
             using (var gzipStream = new GZipStream(stream, CompressionMode.Decompress))
             {
-                var genericCollection = new List<byte>();
-                int i = gzipStream.ReadByte();
+                var bytes = new List<byte>();
+                int nextByte = gzipStream.ReadByte();
 
-                while (i != -1)
+                while (nextByte != -1)
                 {
-                    genericCollection.Add((byte)i);
-                    i = gzipStream.ReadByte();
+                    bytes.Add((byte)nextByte);
+                    nextByte = gzipStream.ReadByte();
                 }
-                return genericCollection.ToArray();
+                return bytes.ToArray();
             }
         }
 
@@ -94,9 +94,9 @@ namespace Torrarex.Win10.Core.UserData.Migration
         {
             try
             {
-                var string2 = fileData.Remove(fileData.Length - HashLength);
+                var dataWithoutHash = fileData.Remove(fileData.Length - HashLength);
                 var hashFromData = fileData.Substring(fileData.Length - HashLength);
-                var hashedNow = GetHash(string2, hashedXuid);
+                var hashedNow = GetHash(dataWithoutHash, hashedXuid);
                 return hashFromData == hashedNow;
             }
             catch (Exception)

@@ -235,13 +235,13 @@ namespace Torrarex.Win10.Core.Storage.Global
                 if (isEncrypted)
                 {
                     result = await SerializationHelper.ReadStream(() => Task.FromResult(stream));
-                    using (var streamIv = new MemoryStream())
+                    using (var decodedStream = new MemoryStream())
                     {
                         var decodedString = Obfuscator.Decode(result, fileName);
-                        StreamWriter writer = new StreamWriter(streamIv);
+                        StreamWriter writer = new StreamWriter(decodedStream);
                         writer.Write(decodedString);
                         writer.Flush();
-                        await ZipHelper.UnzipStream(streamIv, storageFolder);
+                        await ZipHelper.UnzipStream(decodedStream, storageFolder);
                     }
                 }
                 else

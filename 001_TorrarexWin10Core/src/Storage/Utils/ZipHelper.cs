@@ -77,13 +77,13 @@ namespace Torrarex.Win10.Core.Storage.Utils
         {
             if (Obfuscator.EncodingNeeded(entry.Name))
             {
-                var entryName = SerializationHelper.ReadStreamSync(entry.Open);
+                var entryContent = SerializationHelper.ReadStreamSync(entry.Open);
                 var outputFile = await (await GetEntryFolder(storageFolder, entry))
                     .CreateFileAsync(entry.Name, CreationCollisionOption.ReplaceExisting);
 
                 await SerializationHelper.WriteStream(
                     async () => await outputFile.OpenStreamForWriteAsync(),
-                    Obfuscator.EncodeIfNeeded(entryName, entry.Name));
+                    Obfuscator.EncodeIfNeeded(entryContent, entry.Name));
 
                 return;
             }

@@ -62,11 +62,7 @@ namespace Torrarex.Win10.Core.Storage.Global
                         content = Obfuscator.Decode(content, fileName);
                 }
 
-                StorageFile outputFile = null;
-
-                var file = await storageFolder.CreateFileAsync(fileName, CreationCollisionOption.ReplaceExisting);
-
-                outputFile = file;
+                var outputFile = await storageFolder.CreateFileAsync(fileName, CreationCollisionOption.ReplaceExisting);
 
                 await SerializationHelper.WriteStream(() => outputFile.OpenStreamForWriteAsync(), content);
 

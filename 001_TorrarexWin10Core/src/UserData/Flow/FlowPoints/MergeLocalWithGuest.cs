@@ -24,16 +24,16 @@ namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
 				var guestStorage = _context.LocalStorageFactory.GetStorage(_context.DetectedIdentity);
 				var userStorage = _context.LocalStorageFactory.GetStorage(_context.CurrentIdentity);
 
-				foreach (var fileDescriptor in _context.FlowJoinPoints)
+				foreach (var flowExtension in _context.FlowJoinPoints)
 				{
-					foreach (var file in fileDescriptor.GetFiles())
+					foreach (var file in flowExtension.GetFiles())
 					{
 						object guestData = await LoadFile(guestStorage, file);
 						object oldData = await LoadFile(userStorage, file);
 
 						if (guestData != null && oldData != null)
 						{
-							var newData = await fileDescriptor.Merge(guestData, oldData, MergeActionTarget.Save);
+							var newData = await flowExtension.Merge(guestData, oldData, MergeActionTarget.Save);
 							await SaveFile(guestStorage, file, newData);
 						}
 						else if (guestData != null || oldData != null)

@@ -31,9 +31,9 @@ namespace Torrarex.Win10.Core.UserData.Flow.FlowPoints
 				var localStorage = _localStorageFactory.GetStorage(_service.Identity);
 				var titleStorage = _service.GetTitleStorage();
 
-				foreach (var fileDescriptor in _flowJoinPoints)
+				foreach (var flowExtension in _flowJoinPoints)
 				{
-					foreach (var file in fileDescriptor.GetFiles())
+					foreach (var file in flowExtension.GetFiles())
 					{
 						var data = await localStorage.LoadAsync(file.Folder, file.Name, file.Type);
 						if (data == null)

@@ -148,13 +148,13 @@ namespace Torrarex.Win10.Core.Navigation
         {
             get
             {
-                Type backwardTargetType = null;
+                Type forwardTargetType = null;
                 var forwardStack = _xamlFrame.ForwardStack;
                 if (forwardStack.Any())
                 {
-                    backwardTargetType = forwardStack.Last().SourcePageType;
+                    forwardTargetType = forwardStack.Last().SourcePageType;
                 }
-                return backwardTargetType;
+                return forwardTargetType;
             }
         }
 

@@ -18,14 +18,14 @@ namespace Torrarex.Win10.Core.Xbox.Mocks
             _checkPoints = checkPoints;
         }
 
-        public void Returns(object o)
+        public void Returns(object result)
         {
             if (!_actions.ContainsKey(_methodName))
             {
                 _actions.Add(_methodName, new Queue<Func<object>>());
             }
 
-            _actions[_methodName].Enqueue(() => o);
+            _actions[_methodName].Enqueue(() => result);
         }
 
         public void Throws(Exception exception)

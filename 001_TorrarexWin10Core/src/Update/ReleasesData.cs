@@ -27,13 +27,13 @@ namespace Torrarex.Win10.Core.Update
             }
         }
 
-        private DateTime ConvertFromString(string txt)
+        private DateTime ConvertFromString(string dateText)
         {
             //сделан такой кривой формат ( null,null,null ), что б не делать отдельный парсинг как для дат 
-            string[] arr = txt.Split(new Char[] { ',' });
-            int year = Convert.ToInt32(arr[0]);
-            int month = Convert.ToInt32(arr[1]);
-            int day = Convert.ToInt32(arr[2]);
+            string[] dateParts = dateText.Split(new Char[] { ',' });
+            int year = Convert.ToInt32(dateParts[0]);
+            int month = Convert.ToInt32(dateParts[1]);
+            int day = Convert.ToInt32(dateParts[2]);
 
             return new DateTime(year, month, day);
         }

@@ -41,8 +41,7 @@ namespace Torrarex.Win10.Core.Storage.Local
         {
             if (this.Folder == null)
             {
-                StorageFolder folder = await this._parent.CreateFolderAsync(this.Name, CreationCollisionOption.OpenIfExists);
-                this.Folder = folder;
+                this.Folder = await this._parent.CreateFolderAsync(this.Name, CreationCollisionOption.OpenIfExists);
             }
         }
 

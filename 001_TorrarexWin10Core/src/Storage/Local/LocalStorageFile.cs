@@ -38,8 +38,7 @@ namespace Torrarex.Win10.Core.Storage.Local
                 // file and the decoding.
                 StorageFile file = await this._parentFolder.GetFileAsync(this._name + LocalExtension);
                 Byte[] buffer = await ZipHelper.UnzipFile(file);
-                object value = SerializationHelper.Deserialize(Obfuscator.Decode(SerializationHelper.GetString(buffer), this._name), this._dataType);
-                return value;
+                return SerializationHelper.Deserialize(Obfuscator.Decode(SerializationHelper.GetString(buffer), this._name), this._dataType);
             }
             catch (Exception)
             {

@@ -123,19 +123,19 @@ namespace Torrarex.Win10.Core.Popup
         /// </summary>
         public void Close(PopupBase popup)
         {
-            var element = GetPopupByType(popup);
-            if (element == null)
+            var wrapper = GetPopupByElement(popup);
+            if (wrapper == null)
             {
-                element = RemoveFromQueue(popup);
-                if (element == null) return;
-                element.Element = popup;
+                wrapper = RemoveFromQueue(popup);
+                if (wrapper == null) return;
+                wrapper.Element = popup;
                 OnClosing(popup);
-                XamlPopupClosed(element, EventArgs.Empty);
+                XamlPopupClosed(wrapper, EventArgs.Empty);
                 return;
             }
-            OnClosing(element.Element);
-            element.Closed += XamlPopupClosed;
-            element.Close();
+            OnClosing(wrapper.Element);
+            wrapper.Closed += XamlPopupClosed;
+            wrapper.Close();
         }
 
         /// <summary>
@@ -176,11 +176,11 @@ namespace Torrarex.Win10.Core.Popup
         /// </summary>
         public void CloseByReason(PopupBase popup, string reason)
         {
-            var element = GetPopupByType(popup);
-            if (element == null) return;
-            OnClosing(element.Element);
-            element.Closed += XamlPopupClosed;
-            element.CloseByReason(reason);
+            var wrapper = GetPopupByElement(popup);
+            if (wrapper == null) return;
+            OnClosing(wrapper.Element);
+            wrapper.Closed += XamlPopupClosed;
+            wrapper.CloseByReason(reason);
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Torrarex.Win10.Core.Popup
             OnOpened(popup.Element);
         }
 
-        private IBaseWrapperPopup GetPopupByType(PopupBase popup)
+        private IBaseWrapperPopup GetPopupByElement(PopupBase popup)
         {
             return _popups.Find(wrapper => wrapper.Element == popup);
         }

@@ -77,8 +77,6 @@ namespace Torrarex.Win10.Core.Navigation
         {
             if (_xamlFrame.CanGoBack)
             {
-                var backStackPase = _xamlFrame.BackStack.ToList().FirstOrDefault();
-
                 RemoveRenderPanel();
                 _xamlFrame.GoBack();
             }

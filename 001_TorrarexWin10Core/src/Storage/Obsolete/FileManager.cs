@@ -135,7 +135,7 @@ namespace Torrarex.Win10.Core.Storage.Obsolete
         /// <param name="callback">Method which is called when the file was written.</param>
         public async void WriteBinaryFile(byte[] data, string fileName, FileSource fileSource, Action<string, byte[]> callback)
         {
-            FileStatus status = await WriteBinaryFileAsync(data, fileName, fileSource);
+            await WriteBinaryFileAsync(data, fileName, fileSource);
 
             callback?.Invoke(fileName, data);
         }

@@ -8,7 +8,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 {
     class MissingTemplatePartException : Exception
     {
-        private string gaugeProgressPartName;
+        private string partName;
         private Type type;
 
         public MissingTemplatePartException()
@@ -28,10 +28,10 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         /// <summary>
         /// Keeps both values in private fields and passes no message to the base exception.
         /// </summary>
-        public MissingTemplatePartException(Type type, string gaugeProgressPartName)
+        public MissingTemplatePartException(Type type, string partName)
         {
             this.type = type;
-            this.gaugeProgressPartName = gaugeProgressPartName;
+            this.partName = partName;
         }
     }
 }

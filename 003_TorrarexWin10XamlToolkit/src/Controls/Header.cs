@@ -459,9 +459,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             var frameworkElement = element as FrameworkElement;
             if (frameworkElement != null)
             {
-                var child = frameworkElement;
                 // Example: Margin 4 on each side and ActualWidth 40 give 48.
-                return (child.Margin.Left + child.ActualWidth + child.Margin.Right);
+                return (frameworkElement.Margin.Left + frameworkElement.ActualWidth + frameworkElement.Margin.Right);
             }
             return element.RenderSize.Width;
         }

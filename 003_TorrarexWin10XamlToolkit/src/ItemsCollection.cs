@@ -29,7 +29,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
 
         public IEnumerator<object> GetEnumerator()
         {
-            return ((IEnumerable<object>) this.items).GetEnumerator();
+            return this.items.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

@@ -85,10 +85,10 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
 				// Overflow in window units: 860 + 140 - 900 = 100 on a 900 high window.
 				var h = adsPanelHeight - Window.Current.CoreWindow.Bounds.Height + 140;
 
-				var point = ((Grid)_externalBackgroundGrid.Parent).TransformToVisual(_topGrid);
+				var transform = ((Grid)_externalBackgroundGrid.Parent).TransformToVisual(_topGrid);
 				// Converts the overflow into top grid coordinates, because that grid may be
 				// scaled.
-				var  pt = point.TransformPoint(new Point(0 , h));
+				var  pt = transform.TransformPoint(new Point(0 , h));
 
 				h = pt.Y;
 				// Always grows from the saved original height, so repeated updates do not add up.

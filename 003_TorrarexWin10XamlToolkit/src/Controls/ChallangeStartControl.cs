@@ -185,7 +185,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         /// the callback.
         /// </summary>
         public static DependencyProperty PremiumVisibilityProperty = DependencyProperty.Register("PremiumVisibility", typeof(Visibility), typeof(ChallangeStartControl),
-            new PropertyMetadata(Visibility.Collapsed, PropertyChangedCallback));
+            new PropertyMetadata(Visibility.Collapsed, OnPremiumVisibilityPropertyChanged));
 
         public static DependencyProperty PremiumBonusTextProperty = DependencyProperty.Register("PremiumBonusText", typeof(string), typeof(ChallangeStartControl),
             new PropertyMetadata(DependencyProperty.UnsetValue));
@@ -446,7 +446,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         public Action StartInhibit { get; set; }
         public Action StopInhibit { get; set; }
 
-        private static void PropertyChangedCallback(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs args)
+        private static void OnPremiumVisibilityPropertyChanged(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs args)
         {
             // Only a change to Visible adjusts the layout, setting the reward height to 104 and
             // the row span to 1. A change back to Collapsed leaves those values as they are and

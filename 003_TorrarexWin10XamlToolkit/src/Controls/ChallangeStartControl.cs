@@ -696,14 +696,12 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
         {
             // This centres the banner vertically. For example, with Root 1080 high and the banner
             // 300 high, Y = 540 - 150 = 390.
-            var y = Root.ActualHeight/2 - Control.ActualHeight/2;
-            ControlTransform.Y = y;
+            ControlTransform.Y = Root.ActualHeight/2 - Control.ActualHeight/2;
         }
 
         private void LoacateControlAtBottomScreen()
         {
-            var y = GetGoalDestinationPosition();
-            ControlTransform.Y = y;
+            ControlTransform.Y = GetGoalDestinationPosition();
             ControlTransformGrid.Y = ControlTransform.Y;
         }
 

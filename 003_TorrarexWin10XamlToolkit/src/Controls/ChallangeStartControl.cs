@@ -711,7 +711,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             ControlTransform.X = -Control.ActualWidth;
         }
 
-        private void BeginAnim(AnimationsSiquence strtAnim)
+        private void BeginAnim(AnimationsSiquence animation)
         {
             if (_curAnim != null)
             {
@@ -719,9 +719,9 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
                 // OnAnimationCompleted.
                 _curAnim.AnimationEnded -= CurAnimOnAnimationEnded;
             }
-            _curAnim = strtAnim;
+            _curAnim = animation;
             _curAnim.AnimationEnded += CurAnimOnAnimationEnded;
-            strtAnim.Begin();
+            animation.Begin();
 
             // The banner sound is requested for every sequence started here, including replays and
             // goal peeks.

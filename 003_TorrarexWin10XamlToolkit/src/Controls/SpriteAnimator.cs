@@ -240,7 +240,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             {
                 Stop();
             }
-            else if (_currentFrame == 0)
+            else if (_currentFrame == StartingFrame)
             {
                 Start();
             }
@@ -259,8 +259,8 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             // Going past the last frame wraps to the first cell and uses up one pass.
             if (nextFrame >= FramesAmount)
             {
-                _currentFrame = 0;
-                _currentColumn = 0;
+                _currentFrame = StartingFrame;
+                _currentColumn = StartingColumn;
                 _playTimesLeft--;
             }
             else

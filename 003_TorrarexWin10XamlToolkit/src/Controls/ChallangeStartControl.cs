@@ -812,15 +812,15 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             }
             else
             {
-                var glxParentHeight = ((FrameworkElement)((FrameworkElement)Parent).Parent).RenderSize.Height;
+                var gameBoxHeight = ((FrameworkElement)((FrameworkElement)Parent).Parent).RenderSize.Height;
                 // This is the ratio of the rendered game-box height to the control's own height,
                 // and it is used to convert screen pixels back into this control's units.
-                var scaleFactor = (glxParentHeight / Root.ActualHeight);
+                var scaleFactor = (gameBoxHeight / Root.ActualHeight);
                 // The banner's Y offset for the parked position is computed in Root's coordinates,
                 // so window and parent heights are divided by the scale factor first. For example,
                 // with a parent 540 high, Root.ActualHeight 1080 (scale 0.5), a window 720 high
                 // and a header 60 high: (720 + 540) * 0.5 / 0.5 - 60 = 1200.
-                return (Windows.UI.Xaml.Window.Current.CoreWindow.Bounds.Height + glxParentHeight) * 0.5 / scaleFactor - HeaderLine.ActualHeight;
+                return (Windows.UI.Xaml.Window.Current.CoreWindow.Bounds.Height + gameBoxHeight) * 0.5 / scaleFactor - HeaderLine.ActualHeight;
             }
         }
 

@@ -112,17 +112,17 @@ namespace Torrarex.Win10.DailyChallenges.Statistic
                     {
                         // A challenge counts as played only once it was won or lost at least once;
                         // merely opened challenges are not counted.
-                        var flag = false;
+                        var wasPlayed = false;
                         if (currentDailyChallenge.Completed)
                         {
                             Complete++;
-                            flag = true;
+                            wasPlayed = true;
                         }
                         else if (currentDailyChallenge.LoseTimes > 0)
                         {
-                            flag = true;
+                            wasPlayed = true;
                         }
-                        if (flag)
+                        if (wasPlayed)
                             Played++;
                     }
                 }

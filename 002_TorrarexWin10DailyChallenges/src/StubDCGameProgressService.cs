@@ -53,8 +53,7 @@ namespace Torrarex.Win10.DailyChallenges
                 using (StreamReader reader = new StreamReader(fileStream.AsStreamForRead()))
                 {
                     string txt = await reader.ReadToEndAsync();
-                    UserMonthProgress serialized = SerializationHelper.Deserialize<UserMonthProgress>(txt);
-                    return serialized;
+                    return SerializationHelper.Deserialize<UserMonthProgress>(txt);
                 }
             }
             catch (Exception)

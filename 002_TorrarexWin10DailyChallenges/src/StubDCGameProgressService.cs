@@ -315,18 +315,18 @@ namespace Torrarex.Win10.DailyChallenges
 
 
 
-            DailyChallengeSettings[] c = challengesSettings.ToArray();
+            DailyChallengeSettings[] days = challengesSettings.ToArray();
             // The month is keyed by the first entry's date, the 1st of December, so it saves to
             // and loads from the same file as any other December 2014 date.
-            UserMonthProgress progress = new UserMonthProgress(c[0].Date);
+            UserMonthProgress progress = new UserMonthProgress(days[0].Date);
             progress.DailyProgress = new List<UserDailyProgress>();
             // The days are added in list order and each keeps its own date and settings, so adding
             // another day here needs a matching entry above.
-            progress.DailyProgress.Add(new UserDailyProgress(c[0].Date, c[0]));
-            progress.DailyProgress.Add(new UserDailyProgress(c[1].Date, c[1]));
-            progress.DailyProgress.Add(new UserDailyProgress(c[2].Date, c[2]));
-            progress.DailyProgress.Add(new UserDailyProgress(c[3].Date, c[3]));
-            progress.DailyProgress.Add(new UserDailyProgress(c[4].Date, c[4]));
+            progress.DailyProgress.Add(new UserDailyProgress(days[0].Date, days[0]));
+            progress.DailyProgress.Add(new UserDailyProgress(days[1].Date, days[1]));
+            progress.DailyProgress.Add(new UserDailyProgress(days[2].Date, days[2]));
+            progress.DailyProgress.Add(new UserDailyProgress(days[3].Date, days[3]));
+            progress.DailyProgress.Add(new UserDailyProgress(days[4].Date, days[4]));
             return progress;
         }
     }

@@ -91,8 +91,8 @@ namespace Torrarex.Win10.DailyChallenges.Model.UserData
         private static decimal TakeCoinsValue(UserDailyChallenge challenge)
         {
             // A multiplier of 0 means none was set and counts as 1.
-            decimal multiplayer = challenge.PremiumMultiplier != 0 ? challenge.PremiumMultiplier : 1;
-            return challenge.Coins * multiplayer;
+            decimal multiplier = challenge.PremiumMultiplier != 0 ? challenge.PremiumMultiplier : 1;
+            return challenge.Coins * multiplier;
         }
 
         public void SetupUserProgress(DailyChallengeSettings settings)

@@ -23,12 +23,12 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
         protected override async Task PerformImpl()
         {
             WinAnimationInfo winAnimationInfo = References.DailyChallengeContext.WinAnimationInfo;
-            Model.SettingData.DailyChallenge currentDailyChallenge = References.DailyChallengeContext.DailyChallengeManager.ActiveDailyChallenge;
+            Model.SettingData.DailyChallenge activeDailyChallenge = References.DailyChallengeContext.DailyChallengeManager.ActiveDailyChallenge;
 
-            if (currentDailyChallenge != null)
+            if (activeDailyChallenge != null)
             {
-                winAnimationInfo.WinnedChallengeKey = currentDailyChallenge.Key;
-                winAnimationInfo.CoinsRewarded = currentDailyChallenge.Coins;
+                winAnimationInfo.WinnedChallengeKey = activeDailyChallenge.Key;
+                winAnimationInfo.CoinsRewarded = activeDailyChallenge.Coins;
                 List<UIElement> uiElements = References.DcLobbyControl.GetWinChallengesTiles(winAnimationInfo.WinnedChallengeKey);
                 // The animation is started before the skip check, so a skip already recorded when
                 // this command began still stops it, since CommandBase calls the handler only

@@ -23,11 +23,11 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
         protected override async Task PerformImpl()
         {
             WinAnimationInfo winAnimationInfo = References.DailyChallengeContext.WinAnimationInfo;
-            Model.SettingData.DailyChallenge currentDailyChallenge = References.DailyChallengeContext.DailyChallengeManager.ActiveDailyChallenge;
+            Model.SettingData.DailyChallenge activeDailyChallenge = References.DailyChallengeContext.DailyChallengeManager.ActiveDailyChallenge;
 
-            if (currentDailyChallenge != null)
+            if (activeDailyChallenge != null)
             {
-                winAnimationInfo.WinnedChallengeKey = currentDailyChallenge.Key;
+                winAnimationInfo.WinnedChallengeKey = activeDailyChallenge.Key;
                 // The key comes from ActiveDailyChallenge, which the null check above guards,
                 // while the coins come from CurrentDailyChallenge, a different manager property.
                 winAnimationInfo.CoinsRewarded = References.DailyChallengeContext.DailyChallengeManager.CurrentDailyChallenge.DayBonusCoins;

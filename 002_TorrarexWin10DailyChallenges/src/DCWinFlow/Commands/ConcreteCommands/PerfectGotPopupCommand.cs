@@ -23,8 +23,7 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
             bool isCompleteNow = References.DailyChallengeContext.DailyChallengeManager.IsComleteDcNow;
             // Needs a perfect month that was completed by this challenge, not one from an earlier
             // day.
-            bool canPerform = isPerfect && !IsSkipped && isCompleteNow;
-            return canPerform;
+            return isPerfect && !IsSkipped && isCompleteNow;
         }
 
         protected override async Task PerformImpl()

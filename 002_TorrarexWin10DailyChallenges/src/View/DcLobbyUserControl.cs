@@ -741,8 +741,7 @@ namespace Torrarex.Win10.DailyChallenges.View
             Window.Current.SizeChanged -= Current_SizeChanged;
             Window.Current.SizeChanged += Current_SizeChanged;
 
-            var adsBoundTransform = _adsViewboxTransform;
-            adsBoundTransform.Initialize(ViewboxControl, ExternalAdsGrid, null, this,
+            _adsViewboxTransform.Initialize(ViewboxControl, ExternalAdsGrid, null, this,
                 new List<Grid> { AdGridBottom, AdGrid }, VisualStateManager.GetVisualStateGroups(MainGrid).FirstOrDefault());
             _adsViewboxTransform.Enabled = true;
 

@@ -802,9 +802,9 @@ namespace Torrarex.Win10.DailyChallenges.View
         /// </summary>
         private void TileItemOnLoaded(object sender, RoutedEventArgs e)
         {
-            var items = _viewModel.TileItems.Count;
+            var tilesCount = _viewModel.TileItems.Count;
 
-            if (++_loadedDailyChallengeTilesCount >= items)
+            if (++_loadedDailyChallengeTilesCount >= tilesCount)
             {
                 BeginWinCoinAnimation(_viewModel.DailyChallengeContext.WinAnimationInfo);
             }

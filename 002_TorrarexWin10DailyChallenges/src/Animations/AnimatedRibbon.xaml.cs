@@ -143,10 +143,10 @@ namespace Torrarex.Win10.DailyChallenges.Animations
         /// </summary>
         private void FadeOutOnCompleted(object sender, object o)
         {
-            var ribbon = sender as Storyboard;
-            if (ribbon != null)
+            var storyboard = sender as Storyboard;
+            if (storyboard != null)
             {
-                ribbon.Completed -= FadeOutOnCompleted;
+                storyboard.Completed -= FadeOutOnCompleted;
             }
         }
 

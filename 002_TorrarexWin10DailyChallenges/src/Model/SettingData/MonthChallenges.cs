@@ -16,8 +16,8 @@ namespace Torrarex.Win10.DailyChallenges.Model.SettingData
         {
             // Matches on the day of the month only, and takes the first such entry. A null list
             // gives false.
-            var find = DailyChallenges?.FirstOrDefault(x => x.Date.Day == day);
-            return find != null && find.Validator.IsValid;
+            var daySettings = DailyChallenges?.FirstOrDefault(x => x.Date.Day == day);
+            return daySettings != null && daySettings.Validator.IsValid;
         }
     }
 }

@@ -110,7 +110,7 @@ namespace Torrarex.Win10.DailyChallenges.View
             // Both keys are upper-cased, so the match ignores case. Callers must have already
             // checked DiamondBadge and UserMonthProgress for null.
             var diamondBadgeKey = dataManager.MonthChallengeSettings.DiamondBadge.Key.ToUpper();
-            var hasDiamondBadge = dataManager.UserMonthProgress.Badges.Any(a => a.Key.ToUpper().Equals(diamondBadgeKey));
+            var hasDiamondBadge = dataManager.UserMonthProgress.Badges.Any(badge => badge.Key.ToUpper().Equals(diamondBadgeKey));
 
             // The return value says whether the player owns the diamond badge, and the out value
             // says whether that badge is the one just won. For example, owned "dia" plus a win

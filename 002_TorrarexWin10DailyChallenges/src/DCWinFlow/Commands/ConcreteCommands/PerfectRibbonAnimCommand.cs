@@ -73,7 +73,7 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
                 {
                     var diamondBadgeKey = monthChallengeSettings.DiamondBadge.Key.ToUpper();
                     // Keys are compared ignoring case, so "Dia" and "DIA" match.
-                    var badgeIsEarned = References.DailyChallengeContext.DailyChallengeManager.UserMonthProgress.Badges.Any(a => a.Key.ToUpper().Equals(diamondBadgeKey));
+                    var badgeIsEarned = References.DailyChallengeContext.DailyChallengeManager.UserMonthProgress.Badges.Any(badge => badge.Key.ToUpper().Equals(diamondBadgeKey));
                     if (badgeIsEarned)
                     {
                         return true;

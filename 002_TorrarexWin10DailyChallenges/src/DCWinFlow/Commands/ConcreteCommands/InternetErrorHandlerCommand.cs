@@ -20,9 +20,9 @@ namespace Torrarex.Win10.DailyChallenges.DCWinFlow.Commands.ConcreteCommands
 
         protected override async Task PerformImpl()
         {
-            var task = new TaskCompletionSource<bool>();
-            task.SetResult(true);
-            await task.Task;
+            var completionSource = new TaskCompletionSource<bool>();
+            completionSource.SetResult(true);
+            await completionSource.Task;
         }
 
         public override bool CanBeSkippedBy(Helpers.SkipReason reason)
